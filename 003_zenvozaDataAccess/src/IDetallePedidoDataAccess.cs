@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using zenvoza.Entities;
+
+namespace zenvoza.DataAccess
+{
+    /// <summary>
+    /// Contract for order line items.
+    /// </summary>
+    public interface IDetallePedidoDataAccess
+    {
+        void RegistrarDetalle(DetallePedido detalle);
+        /// <summary>
+        /// Bulk overload that attaches every line to the order id given.
+        /// </summary>
+        void RegistrarDetalle(List<DetallePedido> detalles, int pedido1Id);
+        List<DetallePedido> RetornarProductos(int cod_pedido);
+    }
+}
