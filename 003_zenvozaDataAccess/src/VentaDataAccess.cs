@@ -80,6 +80,7 @@ namespace zenvoza.DataAccess
         }
         public void CargarDetalle(Venta venta)
         {
+            venta.Detalle = detalleDAL.GetAllFromDetalleByVentaId(venta.Id);
         }
 
         public List<Venta> GetAllFromVentaByNombPers(string nomb_pers)
