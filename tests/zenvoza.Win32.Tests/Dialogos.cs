@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace zenvoza.Win32.Tests
+{
+    /// <summary>
+    /// Cierra desde un temporizador cada ventana modal (MessageBox o ShowDialog) que abre una acción
+    /// y devuelve sus textos: el mensaje de un MessageBox, el título de otra ventana.
+    /// </summary>
+    static class Dialogos
+    {
+        public static List<string> Cerrar(Action accion, DialogResult respuesta = DialogResult.Yes)
+        {
+            var textos = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    var mensaje = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    textos.Add(mensaje != null ? (string)mensaje.GetValue(f) : f.Text);
+                    f.DialogResult = respuesta;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { accion(); }
+            finally { timer.Dispose(); }
+            return textos;
+        }
+
+        public static T Control<T>(Form f, string nombre) where T : Control
+        {
+            return (T)f.Controls.Find(nombre, true).Single();
+        }
+    }
+}
