@@ -21,7 +21,9 @@ if ! up 3306; then
     --pid-file="$db/mysqld.pid" --log-error="$db/mysqld.log" --lower-case-table-names=0 &
   wait_port 3306
   # The installer's login (masterConnectionString) and the "master" database it opens first.
-  sql -e "CREATE USER IF NOT EXISTS 'sa'@'%' IDENTIFIED BY 'sa_zenvoza';
+  # The anonymous users that mariadb-install-db makes would shadow 'x'@'%' logins from 127.0.0.1.
+  sql -e "DELETE FROM mysql.global_priv WHERE User=''; FLUSH PRIVILEGES;
+          CREATE USER IF NOT EXISTS 'sa'@'%' IDENTIFIED BY 'sa_zenvoza';
           GRANT ALL ON *.* TO 'sa'@'%' WITH GRANT OPTION;
           CREATE DATABASE IF NOT EXISTS master;"
 fi
