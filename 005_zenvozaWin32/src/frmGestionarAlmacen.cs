@@ -1,0 +1,118 @@
+using System;
+using System.Windows.Forms;
+using zenvoza.Entities;
+using zenvoza.BussinesLogic;
+
+namespace zenvoza.Win32
+{
+    public partial class frmGestionarAlmacen : Form
+    {
+        public int EstadoBotones { get; set; }
+
+        public frmGestionarAlmacen()
+        {
+            InitializeComponent();
+        }
+
+        private void Mensaje(string texto)
+        {
+            MessageBox.Show(texto, "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        private void Ejecutar(Action accion)
+        {
+            try
+            {
+                accion();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private Almacen Seleccionado()
+        {
+            return dgvAlmacenes.CurrentRow?.DataBoundItem as Almacen;
+        }
+
+        private void frmGestionarAlmacen_Load(object sender, EventArgs e)
+        {
+            btnGuardar.Enabled = EstadoBotones == 1;
+            btnEliminar.Enabled = EstadoBotones == 1;
+            Listar();
+        }
+
+        private void Listar()
+        {
+            Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacen());
+        }
+
+        private void btnNuevo_Click(object sender, EventArgs e)
+        {
+            txtUbicacion.Text = "";
+            txtDescripcion.Text = "";
+        }
+
+        private void btnGuardar_Click(object sender, EventArgs e)
+        {
+            if (txtUbicacion.Text.Trim() == "")
+            {
+                Mensaje("Ingrese la ubicación");
+                return;
+            }
+            Almacen almacen = new Almacen { Ubicacion = txtUbicacion.Text.Trim(), Descripcion = txtDescripcion.Text.Trim() };
+            Ejecutar(() =>
+            {
+                new AlmacenBL().RegistrarAlmacen(almacen);
+                btnNuevo_Click(sender, e);
+                Listar();
+            });
+        }
+
+        private void btnEliminar_Click(object sender, EventArgs e)
+        {
+            Almacen almacen = Seleccionado();
+            if (almacen == null)
+            {
+                Mensaje("Seleccione un almacén");
+                return;
+            }
+            if (MessageBox.Show("¿Desea eliminar el almacén seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Ejecutar(() => new AlmacenBL().EliminarAlmacen(almacen));
+                Listar();
+            }
+        }
+
+        private void btnBuscar_Click(object sender, EventArgs e)
+        {
+            string texto = txtBuscar.Text.Trim();
+            int codigo;
+            if (int.TryParse(texto, out codigo))
+                Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacenByCodigo(codigo));
+            else
+                Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetFromCategoriaByUbic(texto));
+        }
+
+        private void dgvAlmacenes_SelectionChanged(object sender, EventArgs e)
+        {
+            Almacen almacen = Seleccionado();
+            if (almacen == null)
+                dgvProductos.DataSource = null;
+            else
+                Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen));
+        }
+
+        private void btnBuscarProducto_Click(object sender, EventArgs e)
+        {
+            Almacen almacen = Seleccionado();
+            if (almacen == null)
+            {
+                Mensaje("Seleccione un almacén");
+                return;
+            }
+            Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacenByNombre(txtBuscarProducto.Text.Trim(), almacen.ID_Almacen));
+        }
+    }
+}

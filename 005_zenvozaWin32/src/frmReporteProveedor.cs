@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using zenvoza.BussinesLogic;
+
+namespace zenvoza.Win32
+{
+    public partial class frmReporteProveedor : Form
+    {
+        public frmReporteProveedor()
+        {
+            InitializeComponent();
+        }
+
+        private void frmReporteProveedor_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                dgvProveedores.DataSource = new ProveedorBL().GetAllFromProveedor();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}

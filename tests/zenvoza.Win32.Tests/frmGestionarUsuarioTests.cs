@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using zenvoza.BussinesLogic;
+using zenvoza.Entities;
+
+namespace zenvoza.Win32.Tests
+{
+    public class frmGestionarUsuarioTests
+    {
+        [Fact]
+        public void Registrar_DaUsuarioAlPersonalYRechazaUnNombreTomado()
+        {
+            var dni = Guid.NewGuid().ToString("N").Substring(0, 8);
+            new PersonalBL().RegistrarPersonal(new Personal { dni = dni, nombre = "Ana", ap_pat_per = "Ruiz", ap_mat_per = "Paz", telefono = "1", direccion = "Calle 1", cargo = "Vendedor" });
+            using (var f = new frmGestionarUsuario())
+            {
+                f.Show();
+                Action registrar = () =>
+                {
+                    Dialogos.Control<TextBox>(f, "txtDni").Text = dni;
+                    Dialogos.Control<TextBox>(f, "txtUsuario").Text = "u" + dni;
+                    Dialogos.Control<TextBox>(f, "txtPassword").Text = "clave";
+                    Dialogos.Control<Button>(f, "btnRegistrar").PerformClick();
+                };
+
+                Assert.Empty(Dialogos.Cerrar(registrar));
+                Assert.Contains((List<Usuario>)Dialogos.Control<DataGridView>(f, "dgvUsuarios").DataSource, u => u.Nomb_Usuario == "u" + dni && u.DNI == dni);
+
+                Assert.Equal(new[] { "El usuario ya existe" }, Dialogos.Cerrar(registrar));
+            }
+        }
+    }
+}
