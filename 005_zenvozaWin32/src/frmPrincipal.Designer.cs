@@ -440,7 +440,6 @@ namespace zenvoza.Win32
             this.gestionarUsuariosToolStripMenuItem.Name = "gestionarUsuariosToolStripMenuItem";
             this.gestionarUsuariosToolStripMenuItem.Size = new System.Drawing.Size(211, 24);
             this.gestionarUsuariosToolStripMenuItem.Text = "Gestionar Usuarios";
-            this.gestionarUsuariosToolStripMenuItem.Click += new System.EventHandler(this.gestionarUsuariosToolStripMenuItem_Click_1);
             // 
             // reporteClienteToolStripMenuItem
             // 

@@ -31,5 +31,17 @@ namespace zenvoza.Win32.Tests
                 Assert.Equal(new[] { "El usuario ya existe" }, Dialogos.Cerrar(registrar));
             }
         }
+
+        [Fact]
+        public void MenuGestionarUsuarios_AbreUnaSolaVentana()
+        {
+            using (var p = new frmPrincipal { UsuarioActual = new UsuarioBL().ConsultarUsuario("admin", "admin123") })
+            {
+                p.Show();
+                var personal = (ToolStripMenuItem)Dialogos.Control<MenuStrip>(p, "menuStrip1").Items["personalToolStripMenuItem"];
+                personal.DropDownItems["gestionarUsuariosToolStripMenuItem"].PerformClick();
+                Assert.IsType<frmGestionarUsuario>(Assert.Single(p.MdiChildren));
+            }
+        }
     }
 }
