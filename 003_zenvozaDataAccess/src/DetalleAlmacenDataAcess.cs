@@ -23,6 +23,8 @@ namespace zenvoza.DataAccess
                 while (dr.Read())
                 {
                     var o = new DetalleAlmacen();
+                    o.Cod_Prod=dr.GetInt32(0);
+                    o.Cod_Alm=dr.GetInt32(1);
                     o.Nombre_Prod=dr.GetString(5);
                     o.Ubic_Alm=dr.GetString(6);
                     o.Stock_T=dr.GetInt32(4);

@@ -57,6 +57,7 @@ namespace zenvoza.DataAccess
                 {
                     DetallePedido detalle = new DetallePedido()
                     {
+                        PedidoId = dr.GetInt32(0),
                         ProductoId = dr.GetInt32(1),
                         Cantidad = dr.GetInt32(3),
                         Precio = dr.GetDecimal(5),

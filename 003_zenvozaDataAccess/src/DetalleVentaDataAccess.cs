@@ -65,8 +65,8 @@ namespace zenvoza.DataAccess
         }
 
         /// <summary>
-        /// Quantity is read as an int and widened to decimal; column 1 is skipped, and Monto comes
-        /// before Precio in column order.
+        /// Quantity is read as an int and widened to decimal, and Monto comes before Precio in
+        /// column order.
         /// </summary>
         private List<DetalleVenta> SelectObjectFactory(System.Data.SqlClient.SqlCommand commando)
         {
@@ -79,6 +79,7 @@ namespace zenvoza.DataAccess
                     var detalleVenta = new DetalleVenta
                     {
                         ProductoId = dr.GetInt32(0),
+                        VentaId = dr.GetInt32(1),
                         Cantidad = (decimal)dr.GetInt32(2),
                         Precio = dr.GetDecimal(4),
                         Monto = dr.GetDecimal(3),

@@ -49,8 +49,7 @@ namespace zenvoza.DataAccess
             return SelectObjectFactory(command);
         }
         /// <summary>
-        /// Reads by column position; 1 and 3 are skipped, so warehouse id and product id stay
-        /// unset. Columns 2 and 4 to 10 must be non-null.
+        /// Reads by column position. Columns 1 to 10 must be non-null.
         /// </summary>
         private List<HistoricoAB> SelectObjectFactory(SqlCommand comand)
         {
@@ -62,7 +61,9 @@ namespace zenvoza.DataAccess
                     var historico = new HistoricoAB
                     {
                         Id_Historico = dr.GetInt32(0),
+                        ID_Almacen = dr.GetInt32(1),
                         Ubicacion = dr.GetString(2),
+                        ID_Prod = dr.GetInt32(3),
                         Cod_Prod = dr.GetString(4),
                         Nombre= dr.GetString(5),
                         Cantidad = dr.GetInt32(6),

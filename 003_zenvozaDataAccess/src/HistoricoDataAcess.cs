@@ -50,8 +50,7 @@ namespace zenvoza.DataAccess
            return SelectObjectFactory(command);
        }
        /// <summary>
-       /// Reads by column position; 1, 3 and 7 are skipped, so warehouse ids and product id stay
-       /// unset on the returned objects. Every read column must be non-null.
+       /// Reads by column position. Every read column must be non-null.
        /// </summary>
        private List<Historico> SelectObjectFactory(SqlCommand comand)
        {
@@ -64,7 +63,10 @@ namespace zenvoza.DataAccess
                    {
                        Id_Historico = dr.GetInt32(0),
                        Fecha=dr.GetDateTime(5),
+                       ID_AlmOrigen=dr.GetInt32(1),
                        Ubic_Origen=dr.GetString(2),
+                       ID_AlmDestino=dr.GetInt32(3),
+                       ID_Prod=dr.GetInt32(7),
                        Ubic_Destino=dr.GetString(4),
                        Cod_Prod=dr.GetString(8),
                        Cantidad=dr.GetInt32(9),

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using zenvoza.Entities;
 using zenvoza.BussinesLogic;
@@ -45,7 +46,13 @@ namespace zenvoza.Win32
 
         private void Listar()
         {
-            Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacen());
+            Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacen()));
+        }
+
+        private void MostrarAlmacenes(List<Almacen> almacenes)
+        {
+            dgvAlmacenes.DataSource = almacenes;
+            dgvAlmacenes.Columns["PersonalId"].Visible = dgvAlmacenes.Columns["nombre_Pers"].Visible = false;
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -90,9 +97,9 @@ namespace zenvoza.Win32
             string texto = txtBuscar.Text.Trim();
             int codigo;
             if (int.TryParse(texto, out codigo))
-                Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacenByCodigo(codigo));
+                Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacenByCodigo(codigo)));
             else
-                Ejecutar(() => dgvAlmacenes.DataSource = new AlmacenBL().GetFromCategoriaByUbic(texto));
+                Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetFromCategoriaByUbic(texto)));
         }
 
         private void dgvAlmacenes_SelectionChanged(object sender, EventArgs e)

@@ -25,6 +25,7 @@ namespace zenvoza.Win32
             try
             {
                 dgvProveedores.DataSource = criterio == null ? new ProveedorBL().GetAllFromProveedor() : new ProveedorBL().GetFromProveedorByDescripcion(criterio);
+                dgvProveedores.Columns["id_Proveedor"].Visible = false;
             }
             catch (Exception ex)
             {

@@ -123,6 +123,7 @@ namespace zenvoza.Win32
             // 
             this.txtDni.Location = new System.Drawing.Point(100, 370);
             this.txtDni.Name = "txtDni";
+            this.txtDni.ReadOnly = true;
             // 
             // lblUsuario
             // 

@@ -34,7 +34,7 @@ namespace zenvoza.Win32
             {
                 var productos = new ProductoBL().GetFromProductoByIdAlmacen(almacen.ID_Almacen);
                 cboProducto.DataSource = productos;
-                cboProductoAB.DataSource = productos;
+                cboProductoAB.DataSource = new List<Producto>(productos);
                 cboDestino.DataSource = new AlmacenBL().RetornarAlmacenesOrigen(almacen.ID_Almacen, almacen.Ubicacion);
             });
         }

@@ -17,6 +17,7 @@ namespace zenvoza.Win32
             try
             {
                 dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacen();
+                dgvAlmacenes.Columns["PersonalId"].Visible = dgvAlmacenes.Columns["nombre_Pers"].Visible = false;
             }
             catch (Exception ex)
             {

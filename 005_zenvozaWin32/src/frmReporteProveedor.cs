@@ -16,6 +16,7 @@ namespace zenvoza.Win32
             try
             {
                 dgvProveedores.DataSource = new ProveedorBL().GetAllFromProveedor();
+                dgvProveedores.Columns["id_Proveedor"].Visible = false;
             }
             catch (Exception ex)
             {

@@ -46,10 +46,10 @@ namespace zenvoza.Tests
             return new ProductoBL().GetFromProductoByNombre(producto.Nombre).Single().Stock;
         }
 
-        /// <summary>La fila de stock del producto en el almacén (el lector no llena Cod_Prod).</summary>
+        /// <summary>La fila de stock del producto en el almacén.</summary>
         public static DetalleAlmacen Fila(Almacen almacen, Producto producto)
         {
-            return new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen).Single(d => d.Nombre_Prod == producto.Nombre);
+            return new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen).Single(d => d.Cod_Prod == producto.Id_Producto);
         }
     }
 }

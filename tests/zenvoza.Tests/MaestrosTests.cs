@@ -31,8 +31,10 @@ namespace zenvoza.Tests
             var personal = bl.GetFromPersonalByDescripcion(dni).Single();
             Assert.Equal(new[] { "Luis Rojas Vega", "Rojas", "Vega", "777", "Jr. 2", "Vendedor" }, new[] { personal.nombre, personal.ap_pat_per, personal.ap_mat_per, personal.telefono, personal.direccion, personal.cargo });
             Assert.Equal(personal.Cod_Personal, bl.GetFromPersonalByDNI(dni).Cod_Personal);
+            new UsuarioBL().RegistrarUsuario(personal, new Usuario { Nomb_Usuario = "u" + dni, Password = "clave" });
             bl.EliminarPersonal(personal);
             Assert.Empty(bl.GetFromPersonalByDescripcion(dni));
+            Assert.Empty(new UsuarioBL().ValidarUsuario("u" + dni));
             Assert.Null(bl.GetFromPersonalByDNI(dni));
         }
 
@@ -84,9 +86,10 @@ namespace zenvoza.Tests
             Assert.Equal(producto.Id_Producto, bl.GetFromProductoByIdAlmacen(almacen.ID_Almacen).Single().Id_Producto);
             var fila = Datos.Fila(almacen, producto);
             Assert.Equal(new[] { 12, 0, 12 }, new[] { fila.Stock_B, fila.Stock_M, fila.Stock_T });
-            Assert.Equal(almacen.Ubicacion, fila.Ubic_Alm);
+            Assert.Equal(new object[] { almacen.Ubicacion, almacen.ID_Almacen }, new object[] { fila.Ubic_Alm, fila.Cod_Alm });
             bl.EliminarProducto(producto);
             Assert.Empty(bl.GetFromProductoByNombre(producto.Nombre));
+            Assert.Empty(new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen));
         }
     }
 }

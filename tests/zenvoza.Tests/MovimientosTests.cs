@@ -28,6 +28,7 @@ namespace zenvoza.Tests
             var lineas = new EnlazarPedidoyDetalle().RetornarProductos(pedido.Id);
             Assert.Equal(new[] { 6m, 6m }, lineas.Select(l => l.Monto));
             Assert.Equal(new[] { p1.Id_Producto, p2.Id_Producto }, lineas.Select(l => l.ProductoId));
+            Assert.Equal(new[] { pedido.Id, pedido.Id }, lineas.Select(l => l.PedidoId));
             Assert.Contains(new PedidoBL().RetornarPedidoNoIngresadoByNombPers(admin.Nombre_Pers), p => p.Id == pedido.Id);
 
             new EnlazarPedidoyDetalle().RegistrarDetallePedido(lineas, almacen.ID_Almacen, almacen.Ubicacion);
@@ -58,6 +59,7 @@ namespace zenvoza.Tests
             var lineas = new EnlazarVentayDetalleBL().GetAllFromDetalleByVentaId(venta.Id);
             Assert.Equal(new[] { 5m, 2.5m }, lineas.Select(l => l.Monto));
             Assert.Equal(new[] { p1.Nombre, p2.Nombre }, lineas.Select(l => l.ProductName));
+            Assert.Equal(new[] { venta.Id, venta.Id }, lineas.Select(l => l.VentaId));
             var leida = new VentaBL().GetAllFromVentaByNombPers(venta.nombre_Pers).Single();
             Assert.Equal(new object[] { venta.Id, cliente.razon_social, 7.5m }, new object[] { leida.Id, leida.raz_soc, leida.Total });
             var cargada = new Venta { Id = venta.Id };
@@ -84,6 +86,7 @@ namespace zenvoza.Tests
             Assert.Equal(new[] { 4, 0, 4 }, new[] { Datos.Fila(destino, producto).Stock_B, Datos.Fila(destino, producto).Stock_M, Datos.Fila(destino, producto).Stock_T });
             var historico = new HistoricoBL().GetAllFromHistoricoByCodProd(producto.Cod_Producto).Single();
             Assert.Equal(new object[] { origen.Ubicacion, destino.Ubicacion, 4, "Reposición", "admin" }, new object[] { historico.Ubic_Origen, historico.Ubic_Destino, historico.Cantidad, historico.Motivo, historico.Nombre_Usuario });
+            Assert.Equal(new[] { origen.ID_Almacen, destino.ID_Almacen, producto.Id_Producto }, new[] { historico.ID_AlmOrigen, historico.ID_AlmDestino, historico.ID_Prod });
         }
 
         [Fact]
@@ -102,6 +105,7 @@ namespace zenvoza.Tests
             new HistoricoABBL().RegistrarHistoricoAB(new HistoricoAB { Almacen_Or = almacen, Producto = producto, Cantidad = 3, Movimiento = "Baja", Motivo = "Oxidado", Usuario = Datos.Admin() });
             var historico = new HistoricoABBL().GetAllFromHistoricoABByCodProd(producto.Cod_Producto).Single();
             Assert.Equal(new object[] { almacen.Ubicacion, producto.Nombre, 3, "Baja", "Oxidado", "admin" }, new object[] { historico.Ubicacion, historico.Nombre, historico.Cantidad, historico.Movimiento, historico.Motivo, historico.Nombre_Usuario });
+            Assert.Equal(new[] { almacen.ID_Almacen, producto.Id_Producto }, new[] { historico.ID_Almacen, historico.ID_Prod });
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace zenvoza.Win32.Tests
                 Dialogos.Control<TextBox>(f, "txtBuscar").Text = ubicacion;
                 Dialogos.Control<Button>(f, "btnBuscar").PerformClick();
 
+                Assert.False(Dialogos.Control<DataGridView>(f, "dgvAlmacenes").Columns["PersonalId"].Visible || Dialogos.Control<DataGridView>(f, "dgvAlmacenes").Columns["nombre_Pers"].Visible);
                 var almacen = ((List<Almacen>)Dialogos.Control<DataGridView>(f, "dgvAlmacenes").DataSource).Single();
                 Assert.Equal(new[] { ubicacion, "Prueba" }, new[] { almacen.Ubicacion, almacen.Descripcion });
             }

@@ -89,6 +89,7 @@ namespace zenvoza.Win32.Tests
                 Escribir(f, "txtRazonSocial", "Prov" + s);
                 Pulsar(f, "btnBuscar");
                 Assert.Equal("20" + s, Assert.Single(Filas<Proveedor>(f, "dgvProveedores")).RUC);
+                Assert.False(Dialogos.Control<DataGridView>(f, "dgvProveedores").Columns["id_Proveedor"].Visible);
                 Assert.Equal(new[] { "¿Desea eliminar el proveedor seleccionado?" }, Pulsar(f, "btnEliminar"));
                 Assert.Empty(new ProveedorBL().GetFromProveedorByDescripcion("Prov" + s));
             }

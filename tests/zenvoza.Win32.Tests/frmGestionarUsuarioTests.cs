@@ -13,10 +13,12 @@ namespace zenvoza.Win32.Tests
         public void Registrar_DaUsuarioAlPersonalYRechazaUnNombreTomado()
         {
             var dni = Guid.NewGuid().ToString("N").Substring(0, 8);
+            new PersonalBL().RegistrarPersonal(new Personal { dni = "7" + dni, nombre = "Otro", ap_pat_per = "Ruiz", ap_mat_per = "Paz", telefono = "1", direccion = "Calle 1", cargo = "Vendedor" });
             new PersonalBL().RegistrarPersonal(new Personal { dni = dni, nombre = "Ana", ap_pat_per = "Ruiz", ap_mat_per = "Paz", telefono = "1", direccion = "Calle 1", cargo = "Vendedor" });
             using (var f = new frmGestionarUsuario())
             {
                 f.Show();
+                Assert.True(Dialogos.Control<TextBox>(f, "txtDni").ReadOnly);
                 Action registrar = () =>
                 {
                     Dialogos.Control<TextBox>(f, "txtDni").Text = dni;

@@ -125,9 +125,11 @@ namespace zenvoza.Win32.Tests
         {
             var almacen = Almacen();
             var producto = Producto(almacen, 10);
+            var otro = Producto(almacen, 1);
             using (var f = Abrir(almacen, 2))
             {
                 Elegir<Producto>(f, "cboProductoAB", p => p.Id_Producto == producto.Id_Producto);
+                Elegir<Producto>(f, "cboProducto", p => p.Id_Producto == otro.Id_Producto);
                 Escribir(f, "txtCantidadAB", "3", "txtMotivoAB");
                 Assert.Empty(Clic(f, "btnRegistrar"));
                 Assert.Equal(new[] { 7, 3 }, Stock(almacen, producto));

@@ -16,12 +16,13 @@ namespace zenvoza.Win32.Tests
             return dgv.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => ("" + c.Value).Contains(s)));
         }
 
-        static void Lista(Form f, string grid)
+        static void Lista(Form f, string grid, params string[] ocultas)
         {
             using (f)
             {
                 Assert.Empty(Dialogos.Cerrar(f.Show));
                 Assert.True(Tiene(Dialogos.Control<DataGridView>(f, grid)));
+                Assert.All(ocultas, c => Assert.False(Dialogos.Control<DataGridView>(f, grid).Columns[c].Visible));
             }
         }
 
@@ -43,7 +44,7 @@ namespace zenvoza.Win32.Tests
         public void ReporteProveedor_ListaLoNuevo()
         {
             new ProveedorBL().RegistrarProveedor(new Proveedor { razon_social = s, RUC = s, telefono = s, Descripcion = s });
-            Lista(new frmReporteProveedor(), "dgvProveedores");
+            Lista(new frmReporteProveedor(), "dgvProveedores", "id_Proveedor");
         }
 
         [Fact]
@@ -63,6 +64,7 @@ namespace zenvoza.Win32.Tests
             {
                 Assert.Empty(Dialogos.Cerrar(f.Show));
                 var dgv = Dialogos.Control<DataGridView>(f, "dgvAlmacenes");
+                Assert.False(dgv.Columns["PersonalId"].Visible || dgv.Columns["nombre_Pers"].Visible);
                 dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((Almacen)r.DataBoundItem).ID_Almacen == a.ID_Almacen).Cells[0];
                 Assert.True(Tiene(Dialogos.Control<DataGridView>(f, "dgvStock")));
             }
