@@ -15,23 +15,6 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mensaje(string texto)
-        {
-            MessageBox.Show(texto, "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void Ejecutar(Action accion)
-        {
-            try
-            {
-                accion();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private Almacen Seleccionado()
         {
             return dgvAlmacenes.CurrentRow?.DataBoundItem as Almacen;
@@ -46,7 +29,7 @@ namespace zenvoza.Win32
 
         private void Listar()
         {
-            Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacen()));
+            Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacen()));
         }
 
         private void MostrarAlmacenes(List<Almacen> almacenes)
@@ -65,11 +48,11 @@ namespace zenvoza.Win32
         {
             if (txtUbicacion.Text.Trim() == "")
             {
-                Mensaje("Ingrese la ubicación");
+                Avisos.Mensaje("Ingrese la ubicación");
                 return;
             }
             Almacen almacen = new Almacen { Ubicacion = txtUbicacion.Text.Trim(), Descripcion = txtDescripcion.Text.Trim() };
-            Ejecutar(() =>
+            Avisos.Ejecutar(() =>
             {
                 new AlmacenBL().RegistrarAlmacen(almacen);
                 btnNuevo_Click(sender, e);
@@ -82,12 +65,12 @@ namespace zenvoza.Win32
             Almacen almacen = Seleccionado();
             if (almacen == null)
             {
-                Mensaje("Seleccione un almacén");
+                Avisos.Mensaje("Seleccione un almacén");
                 return;
             }
             if (MessageBox.Show("¿Desea eliminar el almacén seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Ejecutar(() => new AlmacenBL().EliminarAlmacen(almacen));
+                Avisos.Ejecutar(() => new AlmacenBL().EliminarAlmacen(almacen));
                 Listar();
             }
         }
@@ -97,9 +80,9 @@ namespace zenvoza.Win32
             string texto = txtBuscar.Text.Trim();
             int codigo;
             if (int.TryParse(texto, out codigo))
-                Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacenByCodigo(codigo)));
+                Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacenByCodigo(codigo)));
             else
-                Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetFromCategoriaByUbic(texto)));
+                Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetFromCategoriaByUbic(texto)));
         }
 
         private void dgvAlmacenes_SelectionChanged(object sender, EventArgs e)
@@ -108,7 +91,7 @@ namespace zenvoza.Win32
             if (almacen == null)
                 dgvProductos.DataSource = null;
             else
-                Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen));
+                Avisos.Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen));
         }
 
         private void btnBuscarProducto_Click(object sender, EventArgs e)
@@ -116,10 +99,10 @@ namespace zenvoza.Win32
             Almacen almacen = Seleccionado();
             if (almacen == null)
             {
-                Mensaje("Seleccione un almacén");
+                Avisos.Mensaje("Seleccione un almacén");
                 return;
             }
-            Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacenByNombre(txtBuscarProducto.Text.Trim(), almacen.ID_Almacen));
+            Avisos.Ejecutar(() => dgvProductos.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacenByNombre(txtBuscarProducto.Text.Trim(), almacen.ID_Almacen));
         }
     }
 }

@@ -19,14 +19,7 @@ namespace zenvoza.Win32
 
         private void Listar(string criterio)
         {
-            try
-            {
-                dgvCategorias.DataSource = criterio == null ? new CategoriaBL().GetAllFromCategoria() : new CategoriaBL().GetFromCategoriaByNombre(criterio);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvCategorias.DataSource = criterio == null ? new CategoriaBL().GetAllFromCategoria() : new CategoriaBL().GetFromCategoriaByNombre(criterio));
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -42,43 +35,35 @@ namespace zenvoza.Win32
         {
             if (txtNombre.Text.Trim() == "")
             {
-                MessageBox.Show("Ingrese el nombre", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese el nombre");
                 return;
             }
             Categoria x = new Categoria();
             x.Nombre = txtNombre.Text.Trim();
             x.Descripcion = txtDescripcion.Text.Trim();
-            try
+            Avisos.Ejecutar(() =>
             {
                 new CategoriaBL().RegistrarCategoria(x);
                 btnNuevo_Click(sender, e);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvCategorias.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione la categoría", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione la categoría");
                 return;
             }
             if (MessageBox.Show("¿Desea eliminar la categoría seleccionada?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            try
+            Avisos.Ejecutar(() =>
             {
                 new CategoriaBL().EliminarCategoria((Categoria)dgvCategorias.CurrentRow.DataBoundItem);
                 Listar(null);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)

@@ -22,14 +22,7 @@ namespace zenvoza.Win32
 
         private void Listar(string criterio)
         {
-            try
-            {
-                dgvClientes.DataSource = criterio == null ? new ClienteBL().GetAllFromCliente() : new ClienteBL().GetFromClienteByDescripcion(criterio);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvClientes.DataSource = criterio == null ? new ClienteBL().GetAllFromCliente() : new ClienteBL().GetFromClienteByDescripcion(criterio));
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -46,7 +39,7 @@ namespace zenvoza.Win32
         {
             if (txtRazonSocial.Text.Trim() == "" || txtDniRuc.Text.Trim() == "")
             {
-                MessageBox.Show("Ingrese la razón social y el DNI/RUC", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese la razón social y el DNI/RUC");
                 return;
             }
             Cliente x = new Cliente();
@@ -57,37 +50,29 @@ namespace zenvoza.Win32
             x.tipo = cboTipo.Text;
             x.telefono = txtTelefono.Text.Trim();
             x.direccion = txtDireccion.Text.Trim();
-            try
+            Avisos.Ejecutar(() =>
             {
                 new ClienteBL().RegistarCliente(x);
                 btnNuevo_Click(sender, e);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvClientes.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione el cliente", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione el cliente");
                 return;
             }
             if (MessageBox.Show("¿Desea eliminar el cliente seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            try
+            Avisos.Ejecutar(() =>
             {
                 new ClienteBL().EliminarCliente((Cliente)dgvClientes.CurrentRow.DataBoundItem);
                 Listar(null);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)

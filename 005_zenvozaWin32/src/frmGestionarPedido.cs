@@ -21,16 +21,12 @@ namespace zenvoza.Win32
         private void frmGestionarPedido_Load(object sender, EventArgs e)
         {
             btnRegistrar.Enabled = estadoBotones == 1;
-            try
+            Avisos.Ejecutar(() =>
             {
                 cboProveedor.DisplayMember = "razon_social";
                 cboProveedor.DataSource = new ProveedorBL().GetAllFromProveedor();
                 cboProducto.DataSource = new ProductoBL().GetAllFromProducto();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
             CargarDetalle();
         }
 
@@ -47,17 +43,17 @@ namespace zenvoza.Win32
             decimal precio;
             if (producto == null)
             {
-                MessageBox.Show("Seleccione un producto", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione un producto");
                 return;
             }
             if (!int.TryParse(txtCantidad.Text.Trim(), out cantidad) || cantidad <= 0)
             {
-                MessageBox.Show("Ingrese una cantidad válida", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese una cantidad válida");
                 return;
             }
             if (!decimal.TryParse(txtPrecio.Text.Trim(), out precio) || precio <= 0)
             {
-                MessageBox.Show("Ingrese un precio válido", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese un precio válido");
                 return;
             }
             detalle.Add(new DetallePedido { Producto = producto, Cantidad = cantidad, Precio = precio });
@@ -70,7 +66,7 @@ namespace zenvoza.Win32
         {
             if (dgvDetalle.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione una línea", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione una línea");
                 return;
             }
             detalle.RemoveAt(dgvDetalle.CurrentRow.Index);
@@ -82,12 +78,12 @@ namespace zenvoza.Win32
             Proveedor proveedor = cboProveedor.SelectedItem as Proveedor;
             if (proveedor == null)
             {
-                MessageBox.Show("Seleccione un proveedor", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione un proveedor");
                 return;
             }
             if (detalle.Count == 0)
             {
-                MessageBox.Show("Agregue productos al pedido", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Agregue productos al pedido");
                 return;
             }
             Pedido pedido = new Pedido();
@@ -97,18 +93,13 @@ namespace zenvoza.Win32
             pedido.Fecha = DateTime.Now;
             pedido.Total = detalle.Sum(d => d.Monto);
             pedido.Detalle = detalle;
-            try
+            Avisos.Ejecutar(() =>
             {
                 new PedidoBL().RegistrarPedido(pedido);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            MessageBox.Show("Pedido registrado N° " + pedido.Id, "ZENVOZA", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            detalle = new List<DetallePedido>();
-            CargarDetalle();
+                MessageBox.Show("Pedido registrado N° " + pedido.Id, "ZENVOZA", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                detalle = new List<DetallePedido>();
+                CargarDetalle();
+            });
         }
     }
 }

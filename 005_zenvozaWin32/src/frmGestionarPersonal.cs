@@ -22,14 +22,7 @@ namespace zenvoza.Win32
 
         private void Listar(string criterio)
         {
-            try
-            {
-                dgvPersonal.DataSource = criterio == null ? new PersonalBL().GetAllFromPersonal() : new PersonalBL().GetFromPersonalByDescripcion(criterio);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvPersonal.DataSource = criterio == null ? new PersonalBL().GetAllFromPersonal() : new PersonalBL().GetFromPersonalByDescripcion(criterio));
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -46,7 +39,7 @@ namespace zenvoza.Win32
         {
             if (txtDni.Text.Trim() == "" || txtNombre.Text.Trim() == "")
             {
-                MessageBox.Show("Ingrese el DNI y el nombre", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese el DNI y el nombre");
                 return;
             }
             Personal x = new Personal();
@@ -57,37 +50,29 @@ namespace zenvoza.Win32
             x.telefono = txtTelefono.Text.Trim();
             x.direccion = txtDireccion.Text.Trim();
             x.cargo = cboCargo.Text;
-            try
+            Avisos.Ejecutar(() =>
             {
                 new PersonalBL().RegistrarPersonal(x);
                 btnNuevo_Click(sender, e);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvPersonal.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione el personal", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione el personal");
                 return;
             }
             if (MessageBox.Show("¿Desea eliminar el personal seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            try
+            Avisos.Ejecutar(() =>
             {
                 new PersonalBL().EliminarPersonal((Personal)dgvPersonal.CurrentRow.DataBoundItem);
                 Listar(null);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)

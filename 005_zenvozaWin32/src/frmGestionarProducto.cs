@@ -14,23 +14,6 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mensaje(string texto)
-        {
-            MessageBox.Show(texto, "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void Ejecutar(Action accion)
-        {
-            try
-            {
-                accion();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void frmGestionarProducto_Load(object sender, EventArgs e)
         {
             btnGuardar.Enabled = estadoBotones == 1;
@@ -38,7 +21,7 @@ namespace zenvoza.Win32
             cboCategoria.DisplayMember = "Nombre";
             cboProveedor.DisplayMember = "razon_social";
             cboAlmacen.DisplayMember = "Ubicacion";
-            Ejecutar(() =>
+            Avisos.Ejecutar(() =>
             {
                 cboCategoria.DataSource = new CategoriaBL().GetAllFromCategoria();
                 cboProveedor.DataSource = new ProveedorBL().GetAllFromProveedor();
@@ -49,7 +32,7 @@ namespace zenvoza.Win32
 
         private void Listar()
         {
-            Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetAllFromProducto());
+            Avisos.Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetAllFromProducto());
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -67,14 +50,14 @@ namespace zenvoza.Win32
             if (txtCodigo.Text.Trim() == "" || txtNombre.Text.Trim() == "" || !decimal.TryParse(txtPrecio.Text, out precio) || !int.TryParse(txtStock.Text, out stock)
                 || cboCategoria.SelectedItem == null || cboProveedor.SelectedItem == null || cboAlmacen.SelectedItem == null)
             {
-                Mensaje("Ingrese código, nombre, precio y stock (entero) y elija categoría, proveedor y almacén");
+                Avisos.Mensaje("Ingrese código, nombre, precio y stock (entero) y elija categoría, proveedor y almacén");
                 return;
             }
             Producto producto = new Producto { Cod_Producto = txtCodigo.Text.Trim(), Nombre = txtNombre.Text.Trim(), Precio = precio, Stock = stock };
             producto.Categoria = (Categoria)cboCategoria.SelectedItem;
             producto.Proveedor = (Proveedor)cboProveedor.SelectedItem;
             Almacen almacen = (Almacen)cboAlmacen.SelectedItem;
-            Ejecutar(() =>
+            Avisos.Ejecutar(() =>
             {
                 ProductoBL productoBL = new ProductoBL();
                 productoBL.RegistrarProducto(producto);
@@ -89,20 +72,20 @@ namespace zenvoza.Win32
         {
             if (dgvProductos.CurrentRow == null)
             {
-                Mensaje("Seleccione un producto");
+                Avisos.Mensaje("Seleccione un producto");
                 return;
             }
             Producto producto = (Producto)dgvProductos.CurrentRow.DataBoundItem;
             if (MessageBox.Show("¿Desea eliminar el producto seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Ejecutar(() => new ProductoBL().EliminarProducto(producto));
+                Avisos.Ejecutar(() => new ProductoBL().EliminarProducto(producto));
                 Listar();
             }
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetFromProductoByNombre(txtBuscar.Text.Trim()));
+            Avisos.Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetFromProductoByNombre(txtBuscar.Text.Trim()));
         }
 
         private void btnFiltrar_Click(object sender, EventArgs e)
@@ -110,10 +93,10 @@ namespace zenvoza.Win32
             Almacen almacen = cboAlmacen.SelectedItem as Almacen;
             if (almacen == null)
             {
-                Mensaje("Seleccione un almacén");
+                Avisos.Mensaje("Seleccione un almacén");
                 return;
             }
-            Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetFromProductoByIdAlmacen(almacen.ID_Almacen));
+            Avisos.Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetFromProductoByIdAlmacen(almacen.ID_Almacen));
         }
     }
 }

@@ -22,15 +22,11 @@ namespace zenvoza.Win32
 
         private void Listar(string criterio)
         {
-            try
+            Avisos.Ejecutar(() =>
             {
                 dgvProveedores.DataSource = criterio == null ? new ProveedorBL().GetAllFromProveedor() : new ProveedorBL().GetFromProveedorByDescripcion(criterio);
                 dgvProveedores.Columns["id_Proveedor"].Visible = false;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnNuevo_Click(object sender, EventArgs e)
@@ -46,7 +42,7 @@ namespace zenvoza.Win32
         {
             if (txtRazonSocial.Text.Trim() == "" || txtRuc.Text.Trim() == "")
             {
-                MessageBox.Show("Ingrese la razón social y el RUC", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese la razón social y el RUC");
                 return;
             }
             Proveedor x = new Proveedor();
@@ -54,37 +50,29 @@ namespace zenvoza.Win32
             x.RUC = txtRuc.Text.Trim();
             x.telefono = txtTelefono.Text.Trim();
             x.Descripcion = txtDescripcion.Text.Trim();
-            try
+            Avisos.Ejecutar(() =>
             {
                 new ProveedorBL().RegistrarProveedor(x);
                 btnNuevo_Click(sender, e);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvProveedores.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione el proveedor", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione el proveedor");
                 return;
             }
             if (MessageBox.Show("¿Desea eliminar el proveedor seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            try
+            Avisos.Ejecutar(() =>
             {
                 new ProveedorBL().EliminarProveedor((Proveedor)dgvProveedores.CurrentRow.DataBoundItem);
                 Listar(null);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)

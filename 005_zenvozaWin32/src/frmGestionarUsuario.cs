@@ -13,23 +13,6 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mensaje(string texto)
-        {
-            MessageBox.Show(texto, "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
-        private void Ejecutar(Action accion)
-        {
-            try
-            {
-                accion();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void frmGestionarUsuario_Load(object sender, EventArgs e)
         {
             Listar();
@@ -37,7 +20,7 @@ namespace zenvoza.Win32
 
         private void Listar()
         {
-            Ejecutar(() =>
+            Avisos.Ejecutar(() =>
             {
                 MostrarUsuarios(new UsuarioBL().GetAllFromUsuario());
                 dgvPersonal.DataSource = new PersonalBL().RetornarPersonalSinUsuario();
@@ -52,27 +35,27 @@ namespace zenvoza.Win32
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            Ejecutar(() => MostrarUsuarios(new UsuarioBL().GetAllFromUsuarioByNombre(txtBuscar.Text.Trim())));
+            Avisos.Ejecutar(() => MostrarUsuarios(new UsuarioBL().GetAllFromUsuarioByNombre(txtBuscar.Text.Trim())));
         }
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvUsuarios.CurrentRow == null)
             {
-                Mensaje("Seleccione un usuario");
+                Avisos.Mensaje("Seleccione un usuario");
                 return;
             }
             Usuario usuario = (Usuario)dgvUsuarios.CurrentRow.DataBoundItem;
             if (MessageBox.Show("¿Desea eliminar el usuario seleccionado?", "ALERTA", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Ejecutar(() => new UsuarioBL().EliminarUsuario(usuario.Cod_Personal));
+                Avisos.Ejecutar(() => new UsuarioBL().EliminarUsuario(usuario.Cod_Personal));
                 Listar();
             }
         }
 
         private void btnBuscarDni_Click(object sender, EventArgs e)
         {
-            Ejecutar(() => dgvPersonal.DataSource = new PersonalBL().GetFromPersonalByDescNoAct(txtBuscarDni.Text.Trim()));
+            Avisos.Ejecutar(() => dgvPersonal.DataSource = new PersonalBL().GetFromPersonalByDescNoAct(txtBuscarDni.Text.Trim()));
         }
 
         private void dgvPersonal_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -87,20 +70,20 @@ namespace zenvoza.Win32
         {
             if (txtDni.Text.Trim() == "" || txtUsuario.Text.Trim() == "" || txtPassword.Text == "")
             {
-                Mensaje("Ingrese el DNI, el usuario y la contraseña");
+                Avisos.Mensaje("Ingrese el DNI, el usuario y la contraseña");
                 return;
             }
-            Ejecutar(() =>
+            Avisos.Ejecutar(() =>
             {
                 Personal personal = new PersonalBL().GetFromPersonalByDNI(txtDni.Text.Trim());
                 UsuarioBL usuarioBL = new UsuarioBL();
                 if (personal == null)
                 {
-                    Mensaje("No existe personal con ese DNI");
+                    Avisos.Mensaje("No existe personal con ese DNI");
                 }
                 else if (usuarioBL.ValidarUsuario(txtUsuario.Text.Trim()).Count > 0)
                 {
-                    Mensaje("El usuario ya existe");
+                    Avisos.Mensaje("El usuario ya existe");
                 }
                 else
                 {

@@ -19,16 +19,12 @@ namespace zenvoza.Win32
 
         private void frmGestionarVenta_Load(object sender, EventArgs e)
         {
-            try
+            Avisos.Ejecutar(() =>
             {
                 cboCliente.DisplayMember = "razon_social";
                 cboCliente.DataSource = new ClienteBL().GetAllFromCliente();
                 cboProducto.DataSource = new ProductoBL().GetAllFromProducto();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
             CargarDetalle();
         }
 
@@ -44,12 +40,12 @@ namespace zenvoza.Win32
             int cantidad;
             if (producto == null)
             {
-                MessageBox.Show("Seleccione un producto", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione un producto");
                 return;
             }
             if (!int.TryParse(txtCantidad.Text.Trim(), out cantidad) || cantidad <= 0)
             {
-                MessageBox.Show("Ingrese una cantidad válida", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese una cantidad válida");
                 return;
             }
             detalle.Add(new DetalleVenta { Producto = producto, Cantidad = cantidad, Precio = producto.Precio });
@@ -61,7 +57,7 @@ namespace zenvoza.Win32
         {
             if (dgvDetalle.CurrentRow == null)
             {
-                MessageBox.Show("Seleccione una línea", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione una línea");
                 return;
             }
             detalle.RemoveAt(dgvDetalle.CurrentRow.Index);
@@ -73,12 +69,12 @@ namespace zenvoza.Win32
             Cliente cliente = cboCliente.SelectedItem as Cliente;
             if (cliente == null)
             {
-                MessageBox.Show("Seleccione un cliente", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Seleccione un cliente");
                 return;
             }
             if (detalle.Count == 0)
             {
-                MessageBox.Show("Agregue productos a la venta", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Agregue productos a la venta");
                 return;
             }
             Venta venta = new Venta();
@@ -88,18 +84,13 @@ namespace zenvoza.Win32
             venta.Fecha = DateTime.Now;
             venta.Total = detalle.Sum(d => d.Monto);
             venta.Detalle = detalle;
-            try
+            Avisos.Ejecutar(() =>
             {
                 new VentaBL().RegistrarVenta(venta);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            MessageBox.Show("Venta registrada N° " + venta.Id, "ZENVOZA", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            detalle = new List<DetalleVenta>();
-            CargarDetalle();
+                MessageBox.Show("Venta registrada N° " + venta.Id, "ZENVOZA", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                detalle = new List<DetalleVenta>();
+                CargarDetalle();
+            });
         }
     }
 }

@@ -57,7 +57,7 @@ namespace zenvoza.Win32
             Pedido pedido = PedidoActual();
             if (almacen == null || pedido == null || txtNumDoc.Text.Trim() == "")
             {
-                Aviso("Seleccione el pedido e ingrese el número de documento");
+                Avisos.Mensaje("Seleccione el pedido e ingrese el número de documento");
                 return;
             }
             Ejecutar(() =>
@@ -78,7 +78,7 @@ namespace zenvoza.Win32
             int cantidad;
             if (origen == null || destino == null || producto == null || !int.TryParse(txtCantidad.Text, out cantidad) || cantidad <= 0 || txtMotivo.Text.Trim() == "")
             {
-                Aviso("Seleccione producto y destino; ingrese cantidad y motivo");
+                Avisos.Mensaje("Seleccione producto y destino; ingrese cantidad y motivo");
                 return;
             }
             Ejecutar(() =>
@@ -86,7 +86,7 @@ namespace zenvoza.Win32
                 var bl = new DetalleAlmacenBL();
                 if (cantidad > bl.Retornar_Stock_B(origen.ID_Almacen, producto.Id_Producto))
                 {
-                    Aviso("La cantidad supera el stock disponible");
+                    Avisos.Mensaje("La cantidad supera el stock disponible");
                     return;
                 }
                 bl.ReducirStock(producto.Id_Producto, origen.ID_Almacen, cantidad);
@@ -103,7 +103,7 @@ namespace zenvoza.Win32
             int cantidad;
             if (almacen == null || producto == null || !int.TryParse(txtCantidadAB.Text, out cantidad) || cantidad <= 0 || txtMotivoAB.Text.Trim() == "")
             {
-                Aviso("Seleccione el producto; ingrese cantidad y motivo");
+                Avisos.Mensaje("Seleccione el producto; ingrese cantidad y motivo");
                 return;
             }
             bool alta = rbAlta.Checked;
@@ -112,7 +112,7 @@ namespace zenvoza.Win32
                 var bl = new DetalleAlmacenBL();
                 if (cantidad > (alta ? bl.Retornar_Stock(almacen.ID_Almacen, producto.Id_Producto) : bl.Retornar_Stock_B(almacen.ID_Almacen, producto.Id_Producto)))
                 {
-                    Aviso("La cantidad supera el stock disponible");
+                    Avisos.Mensaje("La cantidad supera el stock disponible");
                     return;
                 }
                 bl.ActualizarStockDetalleAlmacen(alta ? 1 : 2, cantidad, almacen.ID_Almacen, producto.Id_Producto);
@@ -126,11 +126,6 @@ namespace zenvoza.Win32
             return dgvPedidos.CurrentRow == null ? null : dgvPedidos.CurrentRow.DataBoundItem as Pedido;
         }
 
-        private void Aviso(string mensaje)
-        {
-            MessageBox.Show(mensaje, "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
         private void Ejecutar(Action accion)
         {
             try
@@ -139,7 +134,7 @@ namespace zenvoza.Win32
             }
             catch (Exception ex)
             {
-                Aviso(ex.Message);
+                Avisos.Mensaje(ex.Message);
             }
         }
     }

@@ -17,7 +17,7 @@ namespace zenvoza.Win32
         {
             if (txtUsuario.Text.Trim() == "" || txtPassword.Text == "")
             {
-                MessageBox.Show("Ingrese el usuario y la contraseña", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Ingrese el usuario y la contraseña");
                 return;
             }
             List<Usuario> usuarios;
@@ -32,7 +32,7 @@ namespace zenvoza.Win32
             }
             if (usuarios.Count == 0)
             {
-                MessageBox.Show("Usuario o contraseña incorrectos", "ALERTA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Avisos.Mensaje("Usuario o contraseña incorrectos");
                 return;
             }
             frmPrincipal f = new frmPrincipal();

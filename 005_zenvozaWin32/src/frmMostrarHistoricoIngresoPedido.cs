@@ -11,31 +11,19 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mostrar(Func<object> consulta)
-        {
-            try
-            {
-                dgvHistorico.DataSource = consulta();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void frmMostrarHistoricoIngresoPedido_Load(object sender, EventArgs e)
         {
-            Mostrar(() => new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedido());
+            Avisos.Ejecutar(() => dgvHistorico.DataSource = new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedido());
         }
 
         private void btnFiltrar_Click(object sender, EventArgs e)
         {
-            Mostrar(() => new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedidoByFecha(dtpInicio.Value.Date, dtpFin.Value.Date));
+            Avisos.Ejecutar(() => dgvHistorico.DataSource = new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedidoByFecha(dtpInicio.Value.Date, dtpFin.Value.Date));
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            Mostrar(() => new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedidoByRazSoc(txtRazSoc.Text.Trim()));
+            Avisos.Ejecutar(() => dgvHistorico.DataSource = new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedidoByRazSoc(txtRazSoc.Text.Trim()));
         }
     }
 }

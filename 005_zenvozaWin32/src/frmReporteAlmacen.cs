@@ -14,15 +14,11 @@ namespace zenvoza.Win32
 
         private void frmReporteAlmacen_Load(object sender, EventArgs e)
         {
-            try
+            Avisos.Ejecutar(() =>
             {
                 dgvAlmacenes.DataSource = new AlmacenBL().GetAllFromAlmacen();
                 dgvAlmacenes.Columns["PersonalId"].Visible = dgvAlmacenes.Columns["nombre_Pers"].Visible = false;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
 
         private void dgvAlmacenes_SelectionChanged(object sender, EventArgs e)
@@ -32,14 +28,7 @@ namespace zenvoza.Win32
                 return;
             }
             Almacen almacen = (Almacen)dgvAlmacenes.CurrentRow.DataBoundItem;
-            try
-            {
-                dgvStock.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvStock.DataSource = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen));
         }
     }
 }

@@ -13,14 +13,7 @@ namespace zenvoza.Win32
 
         private void frmReporteCliente_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgvClientes.DataSource = new ClienteBL().GetAllFromCliente();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvClientes.DataSource = new ClienteBL().GetAllFromCliente());
         }
     }
 }

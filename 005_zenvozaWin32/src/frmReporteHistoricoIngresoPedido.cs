@@ -13,14 +13,7 @@ namespace zenvoza.Win32
 
         private void frmReporteHistoricoIngresoPedido_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgvHistorico.DataSource = new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedido();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvHistorico.DataSource = new HistoricoIngresoPedidoBL().GetAllFromHistoricoDetallePedido());
         }
     }
 }

@@ -13,14 +13,7 @@ namespace zenvoza.Win32
 
         private void frmReporteHistoricoTransferencia_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgvHistorico.DataSource = new HistoricoBL().GetAllFromHistorico();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvHistorico.DataSource = new HistoricoBL().GetAllFromHistorico());
         }
     }
 }

@@ -12,31 +12,19 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mostrar(DataGridView dgv, Func<object> consulta)
-        {
-            try
-            {
-                dgv.DataSource = consulta();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void frmReportePedido_Load(object sender, EventArgs e)
         {
-            Mostrar(dgvPedidos, () => new PedidoBL().GetAllFromPedido());
+            Avisos.Ejecutar(() => dgvPedidos.DataSource = new PedidoBL().GetAllFromPedido());
         }
 
         private void btnFiltrar_Click(object sender, EventArgs e)
         {
-            Mostrar(dgvPedidos, () => new PedidoBL().GetAllFromPedidoByFechas(dtpInicio.Value.Date, dtpFin.Value.Date));
+            Avisos.Ejecutar(() => dgvPedidos.DataSource = new PedidoBL().GetAllFromPedidoByFechas(dtpInicio.Value.Date, dtpFin.Value.Date));
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            Mostrar(dgvPedidos, () => new PedidoBL().GetAllFromPedidoByNombPers(txtPersonal.Text.Trim()));
+            Avisos.Ejecutar(() => dgvPedidos.DataSource = new PedidoBL().GetAllFromPedidoByNombPers(txtPersonal.Text.Trim()));
         }
 
         private void dgvPedidos_SelectionChanged(object sender, EventArgs e)
@@ -44,7 +32,7 @@ namespace zenvoza.Win32
             if (dgvPedidos.SelectedRows.Count == 0)
                 dgvDetalle.DataSource = null;
             else
-                Mostrar(dgvDetalle, () => new EnlazarPedidoyDetalle().RetornarProductos(((Pedido)dgvPedidos.SelectedRows[0].DataBoundItem).Id));
+                Avisos.Ejecutar(() => dgvDetalle.DataSource = new EnlazarPedidoyDetalle().RetornarProductos(((Pedido)dgvPedidos.SelectedRows[0].DataBoundItem).Id));
         }
     }
 }

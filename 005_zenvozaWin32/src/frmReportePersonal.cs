@@ -13,14 +13,7 @@ namespace zenvoza.Win32
 
         private void frmReportePersonal_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgvPersonal.DataSource = new PersonalBL().GetAllFromPersonal();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvPersonal.DataSource = new PersonalBL().GetAllFromPersonal());
         }
     }
 }

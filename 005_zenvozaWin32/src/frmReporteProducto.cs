@@ -13,14 +13,7 @@ namespace zenvoza.Win32
 
         private void frmReporteProducto_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgvProductos.DataSource = new ProductoBL().GetAllFromProducto();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            Avisos.Ejecutar(() => dgvProductos.DataSource = new ProductoBL().GetAllFromProducto());
         }
     }
 }

@@ -13,15 +13,11 @@ namespace zenvoza.Win32
 
         private void frmReporteProveedor_Load(object sender, EventArgs e)
         {
-            try
+            Avisos.Ejecutar(() =>
             {
                 dgvProveedores.DataSource = new ProveedorBL().GetAllFromProveedor();
                 dgvProveedores.Columns["id_Proveedor"].Visible = false;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            });
         }
     }
 }

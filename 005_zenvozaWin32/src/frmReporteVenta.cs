@@ -12,31 +12,19 @@ namespace zenvoza.Win32
             InitializeComponent();
         }
 
-        private void Mostrar(DataGridView dgv, Func<object> consulta)
-        {
-            try
-            {
-                dgv.DataSource = consulta();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void frmReporteVenta_Load(object sender, EventArgs e)
         {
-            Mostrar(dgvVentas, () => new VentaBL().GetAllFromVenta());
+            Avisos.Ejecutar(() => dgvVentas.DataSource = new VentaBL().GetAllFromVenta());
         }
 
         private void btnFiltrar_Click(object sender, EventArgs e)
         {
-            Mostrar(dgvVentas, () => new VentaBL().GetAllFromVentaByFechas(dtpInicio.Value.Date, dtpFin.Value.Date));
+            Avisos.Ejecutar(() => dgvVentas.DataSource = new VentaBL().GetAllFromVentaByFechas(dtpInicio.Value.Date, dtpFin.Value.Date));
         }
 
         private void btnBuscar_Click(object sender, EventArgs e)
         {
-            Mostrar(dgvVentas, () => new VentaBL().GetAllFromVentaByNombPers(txtVendedor.Text.Trim()));
+            Avisos.Ejecutar(() => dgvVentas.DataSource = new VentaBL().GetAllFromVentaByNombPers(txtVendedor.Text.Trim()));
         }
 
         private void dgvVentas_SelectionChanged(object sender, EventArgs e)
@@ -44,7 +32,7 @@ namespace zenvoza.Win32
             if (dgvVentas.SelectedRows.Count == 0)
                 dgvDetalle.DataSource = null;
             else
-                Mostrar(dgvDetalle, () => new EnlazarVentayDetalleBL().GetAllFromDetalleByVentaId(((Venta)dgvVentas.SelectedRows[0].DataBoundItem).Id));
+                Avisos.Ejecutar(() => dgvDetalle.DataSource = new EnlazarVentayDetalleBL().GetAllFromDetalleByVentaId(((Venta)dgvVentas.SelectedRows[0].DataBoundItem).Id));
         }
     }
 }
