@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
@@ -12,7 +13,7 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Guardar_RegistraAlmacenYBuscarLoEncuentra()
         {
-            var ubicacion = "Alm " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var ubicacion = "Alm " + Datos.Clave();
             using (var f = new frmGestionarAlmacen())
             {
                 f.EstadoBotones = 1;

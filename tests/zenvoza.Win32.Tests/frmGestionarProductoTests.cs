@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Xunit;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
@@ -13,11 +14,10 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Guardar_RegistraProductoYSuStockEnElAlmacenElegido()
         {
-            var clave = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var clave = Datos.Clave();
             new CategoriaBL().RegistrarCategoria(new Categoria { Nombre = "Cat " + clave, Descripcion = "Prueba" });
             new ProveedorBL().RegistrarProveedor(new Proveedor { razon_social = "Prov " + clave, RUC = clave, telefono = "1", Descripcion = "Prueba" });
-            new AlmacenBL().RegistrarAlmacen(new Almacen { Ubicacion = "Alm " + clave, Descripcion = "Prueba" });
-            var almacen = new AlmacenBL().GetFromCategoriaByUbic("Alm " + clave).Single();
+            var almacen = Datos.Almacen();
             using (var f = new frmGestionarProducto())
             {
                 f.estadoBotones = 1;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
@@ -12,7 +13,7 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Registrar_DaUsuarioAlPersonalYRechazaUnNombreTomado()
         {
-            var dni = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var dni = Datos.Clave();
             new PersonalBL().RegistrarPersonal(new Personal { dni = "7" + dni, nombre = "Otro", ap_pat_per = "Ruiz", ap_mat_per = "Paz", telefono = "1", direccion = "Calle 1", cargo = "Vendedor" });
             new PersonalBL().RegistrarPersonal(new Personal { dni = dni, nombre = "Ana", ap_pat_per = "Ruiz", ap_mat_per = "Paz", telefono = "1", direccion = "Calle 1", cargo = "Vendedor" });
             using (var f = new frmGestionarUsuario())

@@ -4,12 +4,13 @@ using System.Windows.Forms;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
 using Xunit;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
     public class frmGestionarVentaTests
     {
-        internal static string s = Guid.NewGuid().ToString("N").Substring(0, 8);
+        internal static string s = Datos.Clave();
 
         internal static Producto NuevoProducto(string nombre, decimal precio)
         {

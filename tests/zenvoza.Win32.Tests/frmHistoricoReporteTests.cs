@@ -4,12 +4,13 @@ using System.Windows.Forms;
 using Xunit;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
     public class frmHistoricoReporteTests
     {
-        static readonly string K = Guid.NewGuid().ToString("N").Substring(0, 8);
+        static readonly string K = Datos.Clave();
         static readonly DateTime D = new DateTime(2001, 1, 1).AddDays(new Random().Next(7000));
 
         static void Clic(Form f, string boton)

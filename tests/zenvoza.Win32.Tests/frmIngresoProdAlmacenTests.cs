@@ -4,35 +4,15 @@ using System.Windows.Forms;
 using Xunit;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
     public class frmIngresoProdAlmacenTests
     {
-        static string Clave()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        static Almacen Almacen()
-        {
-            var ubicacion = "Alm " + Clave();
-            new AlmacenBL().RegistrarAlmacen(new Almacen { Ubicacion = ubicacion, Descripcion = "Prueba" });
-            return new AlmacenBL().GetFromCategoriaByUbic(ubicacion).Single();
-        }
-
-        static Producto Producto(Almacen almacen, int stock)
-        {
-            var producto = new Producto { Cod_Producto = "P" + Clave(), Nombre = "Prod " + Clave(), Precio = 2m, Stock = stock, Cod_Categoria = 1, nombre_Categoria = "Pernos", id_Proveedor = 1 };
-            new ProductoBL().RegistrarProducto(producto);
-            producto = new ProductoBL().GetFromProductoByNombre(producto.Nombre).Single();
-            new DetalleAlmacenBL().RegistrarNuevoProductoEnAlmacen(producto, almacen, producto.Id_Producto);
-            return producto;
-        }
-
         static int[] Stock(Almacen almacen, Producto producto)
         {
-            var fila = new DetalleAlmacenBL().GetProductosFromAlmacen(almacen.ID_Almacen).Single(d => d.Nombre_Prod == producto.Nombre);
+            var fila = Datos.Fila(almacen, producto);
             return new[] { fila.Stock_B, fila.Stock_M };
         }
 
@@ -65,9 +45,9 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void IngresarPedido_SubeStockYQuedaEnElHistorico()
         {
-            var almacen = Almacen();
-            var producto = Producto(almacen, 5);
-            var pedido = new Pedido { ProveedorId = 1, Raz_soc = "Prov " + Clave(), PersonalId = 1, Nombre_Pers = "Administrador" };
+            var almacen = Datos.Almacen();
+            var producto = Datos.Producto(almacen, 5);
+            var pedido = new Pedido { ProveedorId = 1, Raz_soc = "Prov " + Datos.Clave(), PersonalId = 1, Nombre_Pers = "Administrador" };
             pedido.Detalle.Add(new DetallePedido { Producto = producto, Cantidad = 3, Precio = 2m });
             new PedidoBL().RegistrarPedido(pedido);
             using (var f = Abrir(almacen, 0))
@@ -86,9 +66,9 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Transferir_PasaStockBuenoAlDestinoYQuedaEnElHistorico()
         {
-            var origen = Almacen();
-            var destino = Almacen();
-            var producto = Producto(origen, 10);
+            var origen = Datos.Almacen();
+            var destino = Datos.Almacen();
+            var producto = Datos.Producto(origen, 10);
             using (var f = Abrir(origen, 1))
             {
                 Elegir<Producto>(f, "cboProducto", p => p.Id_Producto == producto.Id_Producto);
@@ -105,9 +85,9 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Transferir_MasQueElStockBuenoSeRechaza()
         {
-            var origen = Almacen();
-            var destino = Almacen();
-            var producto = Producto(origen, 3);
+            var origen = Datos.Almacen();
+            var destino = Datos.Almacen();
+            var producto = Datos.Producto(origen, 3);
             using (var f = Abrir(origen, 1))
             {
                 Elegir<Producto>(f, "cboProducto", p => p.Id_Producto == producto.Id_Producto);
@@ -123,9 +103,9 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void BajaYAlta_MuevenStockEntreBuenoYMalo()
         {
-            var almacen = Almacen();
-            var producto = Producto(almacen, 10);
-            var otro = Producto(almacen, 1);
+            var almacen = Datos.Almacen();
+            var producto = Datos.Producto(almacen, 10);
+            var otro = Datos.Producto(almacen, 1);
             using (var f = Abrir(almacen, 2))
             {
                 Elegir<Producto>(f, "cboProductoAB", p => p.Id_Producto == producto.Id_Producto);

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 using zenvoza.BussinesLogic;
 using zenvoza.Entities;
+using zenvoza.Tests;
 
 namespace zenvoza.Win32.Tests
 {
@@ -60,7 +61,7 @@ namespace zenvoza.Win32.Tests
         [Fact]
         public void Vendedor_SoloVeInicioClienteYVentas()
         {
-            var dni = System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var dni = Datos.Clave();
             var personalBL = new PersonalBL();
             personalBL.RegistrarPersonal(new Personal { dni = dni, nombre = "Vera", ap_pat_per = "Cruz", ap_mat_per = "Rios", telefono = "1", direccion = "Av. 5", cargo = "Vendedor" });
             new UsuarioBL().RegistrarUsuario(personalBL.GetFromPersonalByDNI(dni), new Usuario { Nomb_Usuario = "v" + dni, Password = "clave" });
