@@ -179,9 +179,8 @@ sealed class Session
         string prog = "Microsoft SQL Server";
         w.Write((byte)0xAD); w.Write((ushort)(1 + 4 + 1 + prog.Length * 2 + 4));
         w.Write((byte)1); w.Write(new byte[] { 0x74, 0, 0, 0x04 }); BVarChar(prog); w.Write(new byte[] { 15, 0, 0x07, 0xD0 });
-        if (requested >= 512 && requested <= 32767) { EnvChange(4, requested.ToString(), packetSize.ToString()); }
+        if (requested >= 512 && requested <= 32767) { EnvChange(4, requested.ToString(), packetSize.ToString()); nextPacketSize = requested; }
         Done(DoneTok, 0, 0, 0);
-        if (requested >= 512 && requested <= 32767) nextPacketSize = requested;
         return true;
     }
 
