@@ -30,7 +30,7 @@ namespace zenvoza.DataAccess
             AddInParameter(command, "Precio", detalle.Precio);
             AddInParameter(command,"nomb_Prod",detalle.ProductoName);
             ExecuteCommand(command);
-            _pedidoDataAccess.ActualizarStock(detalle.ProductoId, int.Parse( detalle.Cantidad.ToString()));
+            _pedidoDataAccess.ActualizarStock(detalle.ProductoId, (int)detalle.Cantidad);
         }
         public void RegistrarDetalle(List<DetallePedido> detalles, int pedidoId)
         {
@@ -72,7 +72,8 @@ namespace zenvoza.DataAccess
         }
         public List<DetallePedido> GetFromDetalleByCodigoPedido(int codPedido)
         {
-            var command = CreateSelectCommand("GetProductosFromAlmacen");
+            var command = CreateSelectCommand("RetornarProductoPedido");
+            AddInParameter(command, "Cod_Pedido", codPedido);
             return SelectObjectFactory(command);
         }
     }

@@ -39,9 +39,8 @@ namespace zenvoza.DataAccess
             AddInParameter(command, "nomb_Prod", detalle.ProductName);
             ExecuteCommand(command);
             // Stock changes only after the line insert succeeds, and the two run without a shared
-            // transaction. Cantidad is decimal; the text round-trip throws on fractional values
-            // such as 2.5.
-            _ventaDataAccess.ActualizarStock(detalle.ProductoId,int.Parse(detalle.Cantidad.ToString()));
+            // transaction.
+            _ventaDataAccess.ActualizarStock(detalle.ProductoId,(int)detalle.Cantidad);
         }
 
         /// <summary>
@@ -59,7 +58,8 @@ namespace zenvoza.DataAccess
 
         public List<DetalleVenta> GetFromDetalleByCodigoVenta(int codVenta)
         {
-            var command = CreateSelectCommand("GetProductosFromAlmacen");
+            var command = CreateSelectCommand("GetAllFromDetalleVentaByCodVenta");
+            AddInParameter(command, "cod_venta", codVenta);
             return SelectObjectFactory(command);
              
         }

@@ -33,9 +33,17 @@ namespace zenvoza.DataAccess
         {
             cnx.Open();
             // CloseConnection ties the connection's life to the reader, so the caller must dispose
-            // the reader before this instance can open again.
-            var dr=command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-            return dr;
+            // the reader before this instance can open again; with no reader, it is closed here.
+            try
+            {
+                var dr=command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                return dr;
+            }
+            catch
+            {
+                cnx.Close();
+                throw;
+            }
         }
 
         public void ExecuteCommand(SqlCommand command)
@@ -43,8 +51,14 @@ namespace zenvoza.DataAccess
             // Opening an already-open connection throws, so a reader from this instance must be
             // closed before any command runs.
             cnx.Open();
-            command.ExecuteNonQuery();
-            cnx.Close();
+            try
+            {
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                cnx.Close();
+            }
         }
 
         public void AddInParameter(SqlCommand command, string param, object value)

@@ -20,7 +20,7 @@ namespace zenvoza.Tests
             var admin = Datos.Admin();
             var pedido = new Pedido { ProveedorId = 1, Raz_soc = "Prov " + Datos.Clave(), PersonalId = admin.Cod_Personal, Nombre_Pers = admin.Nombre_Pers, Total = 12m };
             pedido.Detalle.Add(new DetallePedido { Producto = p1, Cantidad = 3, Precio = 2m });
-            pedido.Detalle.Add(new DetallePedido { Producto = p2, Cantidad = 4, Precio = 1.5m });
+            pedido.Detalle.Add(new DetallePedido { Producto = p2, Cantidad = 4.0m, Precio = 1.5m });
             new PedidoBL().RegistrarPedido(pedido);
 
             Assert.True(pedido.Id > 0);
@@ -29,6 +29,7 @@ namespace zenvoza.Tests
             Assert.Equal(new[] { 6m, 6m }, lineas.Select(l => l.Monto));
             Assert.Equal(new[] { p1.Id_Producto, p2.Id_Producto }, lineas.Select(l => l.ProductoId));
             Assert.Equal(new[] { pedido.Id, pedido.Id }, lineas.Select(l => l.PedidoId));
+            Assert.Equal(new[] { p1.Id_Producto, p2.Id_Producto }, new zenvoza.DataAccess.DetallePedidoDataAccess().GetFromDetalleByCodigoPedido(pedido.Id).Select(l => l.ProductoId));
             Assert.Contains(new PedidoBL().RetornarPedidoNoIngresadoByNombPers(admin.Nombre_Pers), p => p.Id == pedido.Id);
 
             new EnlazarPedidoyDetalle().RegistrarDetallePedido(lineas, almacen.ID_Almacen, almacen.Ubicacion);
@@ -51,7 +52,7 @@ namespace zenvoza.Tests
             var cliente = new Cliente { codigo_Cliente = 1, razon_social = "Cliente " + Datos.Clave() };
             var venta = new Venta { Cliente = cliente, PersonalId = 1, nombre_Pers = "Vend " + Datos.Clave(), Total = 7.5m };
             venta.Detalle.Add(new DetalleVenta { Producto = p1, Cantidad = 2, Precio = p1.Precio });
-            venta.Detalle.Add(new DetalleVenta { Producto = p2, Cantidad = 1, Precio = p2.Precio });
+            venta.Detalle.Add(new DetalleVenta { Producto = p2, Cantidad = 1.0m, Precio = p2.Precio });
             new VentaBL().RegistrarVenta(venta);
 
             Assert.True(venta.Id > 0);
@@ -60,6 +61,7 @@ namespace zenvoza.Tests
             Assert.Equal(new[] { 5m, 2.5m }, lineas.Select(l => l.Monto));
             Assert.Equal(new[] { p1.Nombre, p2.Nombre }, lineas.Select(l => l.ProductName));
             Assert.Equal(new[] { venta.Id, venta.Id }, lineas.Select(l => l.VentaId));
+            Assert.Equal(new[] { p1.Nombre, p2.Nombre }, new zenvoza.DataAccess.DetalleVentaDataAccess().GetFromDetalleByCodigoVenta(venta.Id).Select(l => l.ProductName));
             var leida = new VentaBL().GetAllFromVentaByNombPers(venta.nombre_Pers).Single();
             Assert.Equal(new object[] { venta.Id, cliente.razon_social, 7.5m }, new object[] { leida.Id, leida.raz_soc, leida.Total });
             var cargada = new Venta { Id = venta.Id };
@@ -136,7 +138,7 @@ namespace zenvoza.Tests
             var producto = Datos.Producto(almacen, 3);
             var stock = new DetalleAlmacenBL();
             Assert.Throws<SqlException>(() => stock.RegistrarNuevoProductoEnAlmacen(producto, almacen, producto.Id_Producto));
-            Assert.Equal(3, new DetalleAlmacenBL().Retornar_Stock_B(almacen.ID_Almacen, producto.Id_Producto));
+            Assert.Equal(3, stock.Retornar_Stock_B(almacen.ID_Almacen, producto.Id_Producto));
         }
     }
 }
