@@ -56,8 +56,10 @@ namespace DBCustomAction
                 var _asm = System.Reflection.Assembly.GetExecutingAssembly();
                 var s = _asm.GetManifestResourceStream(_asm.GetName().Name + "." + Name);
 
-                var sr = new System.IO.StreamReader(s);
-                return sr.ReadToEnd();
+                using (var sr = new System.IO.StreamReader(s))
+                {
+                    return sr.ReadToEnd();
+                }
             }
             catch (System.Exception ex)
             {
@@ -100,96 +102,95 @@ namespace DBCustomAction
         {
             try
             {
-                // The database name is fixed here; the strDBName argument is never read, so the
-                // "dbname" install parameter has no effect on which database is created or filled.
-                // CREATE DATABASE fails if the database already exists, which stops the install
-                // before any script runs.
-                ExecuteSql("master", "CREATE DATABASE ZENVOZA");
+                // strDBName (the "dbname" install parameter) names the database that is created and
+                // filled, bracketed as an identifier. CREATE DATABASE fails if the database already
+                // exists, which stops the install before any script runs.
+                ExecuteSql("master", "CREATE DATABASE [" + strDBName.Replace("]", "]]") + "]");
                 // The table script runs first because the stored procedure scripts that follow
                 // refer to its tables. Each file is sent as one batch, so a script containing "GO"
                 // separators would be rejected by the server, since "GO" is not T-SQL.
-                ExecuteSql("ZENVOZA", GetSql("sql.txt"));
-                ExecuteSql("ZENVOZA", GetSql("NuevoUsuario.txt"));
-                ExecuteSql("ZENVOZA", GetSql("UsuarioAdmin.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ActivarPersonal.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ActualizarStock.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ActualizarStockDetalleAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ActualizarStockPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ConsultarUsuario.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarCategoria.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarCliente.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarPersonal.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarProducto.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarProveedor.txt"));
-                ExecuteSql("ZENVOZA", GetSql("EliminarUsuario.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromAlmacenByCodigo.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromCategoria.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromCliente.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromDetalleAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromDetalleAlmacenByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromDetalleAlmacenStockMalo.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromDetalleVentaByCodVenta.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoAB.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoABByCodProd.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoABByFecha.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoByCodProd.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoByFecha.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoDetallePedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoIngresoPedidoByFecha.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoIngresoPedidoByRaz_Soc.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromHistoricoTransferencia.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromPedidoByFecha.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromPedidoByNombPers.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromPersonal.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromProducto.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromProveedor.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromUsuarios.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromUsuariosByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromVenta.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromVentaByFecha.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetAllFromVentasByNombPers.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromCategoriaByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromCategoriaByUbic.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromClienteByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromPedidoByFechasNoIngresado.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromPedidosByNombPersNoActivados.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromPersonalByDescNoActivados.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromPersonalByDni.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromProductoByAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromProductoByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetFromProveedorByNombre.txt"));
-                ExecuteSql("ZENVOZA", GetSql("GetProductosFromAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("IngresarPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("pa_buscarCliente.txt"));
-                ExecuteSql("ZENVOZA", GetSql("pa_buscarPersonal.txt"));
-                ExecuteSql("ZENVOZA", GetSql("pa_modificarCliente.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ReducirStockOrigen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistarProducto.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarCategoria.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarCliente.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarDetallePedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarDetPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarDetVenta.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarEditarUsuario.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarHistorico.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarHistorico_AB.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarHistoricoIngPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarNuevoProductoEnAlmacen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarPersonal.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarProveedor.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarStockIngreso.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RegistrarVenta.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RetornarAlmacenesOrigen.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RetornarPedidoNoIngresado.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RetornarPersonalSinUsuario.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RetornarProductoPedido.txt"));
-                ExecuteSql("ZENVOZA", GetSql("RetornarUltimoProducto.txt"));
-                ExecuteSql("ZENVOZA", GetSql("ValidarUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("sql.txt"));
+                ExecuteSql(strDBName, GetSql("NuevoUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("UsuarioAdmin.txt"));
+                ExecuteSql(strDBName, GetSql("ActivarPersonal.txt"));
+                ExecuteSql(strDBName, GetSql("ActualizarStock.txt"));
+                ExecuteSql(strDBName, GetSql("ActualizarStockDetalleAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("ActualizarStockPedido.txt"));
+                ExecuteSql(strDBName, GetSql("ConsultarUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarCategoria.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarCliente.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarPersonal.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarProducto.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarProveedor.txt"));
+                ExecuteSql(strDBName, GetSql("EliminarUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromAlmacenByCodigo.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromCategoria.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromCliente.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromDetalleAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromDetalleAlmacenByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromDetalleAlmacenStockMalo.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromDetalleVentaByCodVenta.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoAB.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoABByCodProd.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoABByFecha.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoByCodProd.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoByFecha.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoDetallePedido.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoIngresoPedidoByFecha.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoIngresoPedidoByRaz_Soc.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromHistoricoTransferencia.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromPedido.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromPedidoByFecha.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromPedidoByNombPers.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromPersonal.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromProducto.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromProveedor.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromUsuarios.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromUsuariosByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromVenta.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromVentaByFecha.txt"));
+                ExecuteSql(strDBName, GetSql("GetAllFromVentasByNombPers.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromCategoriaByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromCategoriaByUbic.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromClienteByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromPedidoByFechasNoIngresado.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromPedidosByNombPersNoActivados.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromPersonalByDescNoActivados.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromPersonalByDni.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromProductoByAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromProductoByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetFromProveedorByNombre.txt"));
+                ExecuteSql(strDBName, GetSql("GetProductosFromAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("IngresarPedido.txt"));
+                ExecuteSql(strDBName, GetSql("pa_buscarCliente.txt"));
+                ExecuteSql(strDBName, GetSql("pa_buscarPersonal.txt"));
+                ExecuteSql(strDBName, GetSql("pa_modificarCliente.txt"));
+                ExecuteSql(strDBName, GetSql("ReducirStockOrigen.txt"));
+                ExecuteSql(strDBName, GetSql("RegistarProducto.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarCategoria.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarCliente.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarDetallePedido.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarDetPedido.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarDetVenta.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarEditarUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarHistorico.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarHistorico_AB.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarHistoricoIngPedido.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarNuevoProductoEnAlmacen.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarPedido.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarPersonal.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarProveedor.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarStockIngreso.txt"));
+                ExecuteSql(strDBName, GetSql("RegistrarVenta.txt"));
+                ExecuteSql(strDBName, GetSql("RetornarAlmacenesOrigen.txt"));
+                ExecuteSql(strDBName, GetSql("RetornarPedidoNoIngresado.txt"));
+                ExecuteSql(strDBName, GetSql("RetornarPersonalSinUsuario.txt"));
+                ExecuteSql(strDBName, GetSql("RetornarProductoPedido.txt"));
+                ExecuteSql(strDBName, GetSql("RetornarUltimoProducto.txt"));
+                ExecuteSql(strDBName, GetSql("ValidarUsuario.txt"));
             }
             catch (System.Exception ex)
             {
@@ -209,9 +210,8 @@ namespace DBCustomAction
             // The base install runs before the database is built, so a failure during the database
             // steps is reported as a failed Install.
             base.Install(stateSaver);
-            // If no "dbname" value is given, Parameters returns null. This has no effect, because
-            // AddDBTable ignores its argument.
-            AddDBTable(Context.Parameters["dbname"]);
+            // If no "dbname" value is given, Parameters returns null and the database is ZENVOZA.
+            AddDBTable(Context.Parameters["dbname"] ?? "ZENVOZA");
 
         }
     }

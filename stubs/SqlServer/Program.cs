@@ -5,7 +5,8 @@
 // through MySqlConnector) opened with the login's user, password and database; MariaDB holds the
 // data and runs the procedures, this program only translates:
 // - a batch's text goes to MariaDB as it is (one COM_QUERY, several statements allowed), except
-//   `use [db]` (SqlConnection.ChangeDatabase), which changes the database and answers ENVCHANGE;
+//   `use [db]` (SqlConnection.ChangeDatabase), which changes the database and answers ENVCHANGE,
+//   and `CREATE DATABASE [db]`, whose bracketed name goes to MariaDB backquoted;
 // - an RPC calls the procedure with CommandType.StoredProcedure, its parameter names without '@'
 //   and trailing spaces; output (by-reference) parameters go as INOUT and come back as RETURNVALUE;
 // - result sets go back as COLMETADATA/ROW/DONE: integers INTN (4 bytes when every value fits),
@@ -217,6 +218,8 @@ sealed class Session
                 Done(DoneTok, 0, 0, 0);
                 return;
             }
+            var create = Regex.Match(sql, @"^\s*create\s+database\s+\[((?:[^\]]|\]\])+)\]\s*;?\s*$", RegexOptions.IgnoreCase);
+            if (create.Success) sql = "CREATE DATABASE `" + create.Groups[1].Value.Replace("]]", "]").Replace("`", "``") + "`";
             using var cmd = new MySqlCommand(sql, db);
             long n = Results(cmd, DoneTok);
             Done(DoneTok, n >= 0 ? Count : (ushort)0, 0, Math.Max(n, 0));
