@@ -72,9 +72,7 @@ namespace zenvoza.DataAccess
         }
         public List<DetallePedido> GetFromDetalleByCodigoPedido(int codPedido)
         {
-            var command = CreateSelectCommand("RetornarProductoPedido");
-            AddInParameter(command, "Cod_Pedido", codPedido);
-            return SelectObjectFactory(command);
+            return RetornarProductos(codPedido);
         }
     }
 }

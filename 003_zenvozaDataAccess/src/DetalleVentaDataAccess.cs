@@ -58,9 +58,7 @@ namespace zenvoza.DataAccess
 
         public List<DetalleVenta> GetFromDetalleByCodigoVenta(int codVenta)
         {
-            var command = CreateSelectCommand("GetAllFromDetalleVentaByCodVenta");
-            AddInParameter(command, "cod_venta", codVenta);
-            return SelectObjectFactory(command);
+            return GetAllFromDetalleByVentaId(codVenta);
              
         }
 
