@@ -53,8 +53,8 @@ namespace DBCustomAction
         {
             try
             {
-                var _asm = System.Reflection.Assembly.GetExecutingAssembly();
-                var s = _asm.GetManifestResourceStream(_asm.GetName().Name + "." + Name);
+                var asm = System.Reflection.Assembly.GetExecutingAssembly();
+                var s = asm.GetManifestResourceStream(asm.GetName().Name + "." + Name);
 
                 using (var sr = new System.IO.StreamReader(s))
                 {

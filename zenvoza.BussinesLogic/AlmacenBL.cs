@@ -32,9 +32,9 @@ namespace zenvoza.BussinesLogic
             dataAccess.EliminarAlmacen(almacen);
         }
 
-        public List<Almacen> GetFromCategoriaByUbic(string criterio)
+        public List<Almacen> GetFromAlmacenByUbic(string criterio)
         {
-            return dataAccess.GetFromCategoriaByUbic(criterio); 
+            return dataAccess.GetFromAlmacenByUbic(criterio); 
         }
 
         public List<Almacen> GetAllFromAlmacenByCodigo(int codigo)

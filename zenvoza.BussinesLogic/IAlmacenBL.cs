@@ -7,9 +7,9 @@ namespace zenvoza.BussinesLogic
     public interface IAlmacenBL
     {
         /// <summary>
-        /// Searches by location despite the Categoria in the name.
+        /// Searches warehouses by location.
         /// </summary>
-        List<Almacen> GetFromCategoriaByUbic(string criterio);
+        List<Almacen> GetFromAlmacenByUbic(string criterio);
         List<Almacen> GetAllFromAlmacen();
         void RegistrarAlmacen(Almacen almacen);
         void EliminarAlmacen(Almacen almacen);

@@ -11,9 +11,9 @@ namespace zenvoza.BussinesLogic
     {
         List<Proveedor> GetAllFromProveedor();
         /// <summary>
-        /// Searches by name despite the Descripcion in the name.
+        /// Searches suppliers by business name.
         /// </summary>
-        List<Proveedor> GetFromProveedorByDescripcion(string criterio);
+        List<Proveedor> GetFromProveedorByNombre(string criterio);
         void EliminarProveedor(Proveedor proveedor);
         void RegistrarProveedor(Proveedor proveedor);
     }

@@ -20,7 +20,7 @@ namespace zenvoza.BussinesLogic
             return this.dataAccess.GetAllFromProveedor();
         }
 
-        public List<Proveedor> GetFromProveedorByDescripcion(string criterio)
+        public List<Proveedor> GetFromProveedorByNombre(string criterio)
         {
             return this.dataAccess.GetFromProveedorByNombre(criterio);
         }

@@ -79,7 +79,7 @@ namespace zenvoza.DataAccess
             this.ExecuteCommand(commando);
         }
 
-        public List<Almacen> GetFromCategoriaByUbic(string criterio)
+        public List<Almacen> GetFromAlmacenByUbic(string criterio)
         {
             SqlCommand commando = CreateSelectCommand("GetFromCategoriaByUbic");
             // This name carries an @ prefix while the other calls in this file pass bare names.

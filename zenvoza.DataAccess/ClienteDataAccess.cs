@@ -55,9 +55,9 @@ namespace zenvoza.DataAccess
         public void RegistarCliente(Cliente cliente)
         {
             var command = CreateCommand("RegistarCliente");
-            AddParametersp(cliente, command);
+            AddParameters(cliente, command);
         }
-        private void AddParametersp(Cliente cliente, SqlCommand command)
+        private void AddParameters(Cliente cliente, SqlCommand command)
         {
             AddInParameter(command, "codigoCliente", cliente.codigo_Cliente);
             AddInParameter(command, "razon_social",cliente.razon_social + ' ' + cliente.AP_Paterno + ' ' + cliente.AP_Materno);

@@ -63,9 +63,9 @@ namespace zenvoza.DataAccess
         public void RegistrarUsuario(Personal personal,Usuario usuario)
         {
             var command = CreateCommand("RegistrarEditarUsuario");
-            AddParametersp(personal,usuario,command);
+            AddParameters(personal,usuario,command);
         }
-        private void AddParametersp(Personal personal, Usuario usuario, SqlCommand command)
+        private void AddParameters(Personal personal, Usuario usuario, SqlCommand command)
         {
             AddInParameter(command, "Cod_Personal",personal.Cod_Personal);
             AddInParameter(command, "Nomb_Usuario",usuario.Nomb_Usuario);

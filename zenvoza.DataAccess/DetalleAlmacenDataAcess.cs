@@ -40,9 +40,9 @@ namespace zenvoza.DataAccess
         public void RegistrarIngresoStock(DetalleAlmacen detalle,Producto producto)
         {
             var command = CreateCommand("RegistrarStockIngreso");
-            AddParameterso(detalle,producto,command);
+            AddParameters(detalle,producto,command);
         }
-        private void AddParameterso(DetalleAlmacen detalle, Producto producto, SqlCommand command)
+        private void AddParameters(DetalleAlmacen detalle, Producto producto, SqlCommand command)
         {
             AddInParameter(command, "Cod_Producto", producto.Id_Producto);
             AddInParameter(command, "Nombre_Prod", producto.Nombre);
@@ -59,9 +59,9 @@ namespace zenvoza.DataAccess
         public void ReducirStock(int cod_prod,int cod_alm,int cantidad) 
         {
             var command = CreateCommand("ReducirStockOrigen");
-            AddParameterso_Reducir(cod_prod,cod_alm,cantidad,command);
+            AddParameters_Reducir(cod_prod,cod_alm,cantidad,command);
         }
-        private void AddParameterso_Reducir(int cod_prod, int cod_alm,int cantidad,SqlCommand command)
+        private void AddParameters_Reducir(int cod_prod, int cod_alm,int cantidad,SqlCommand command)
         {
             AddInParameter(command, "Cantidad", cantidad);
             AddInParameter(command, "Id_Producto", cod_prod);
@@ -116,9 +116,9 @@ namespace zenvoza.DataAccess
         public void ActualizarStockDetalleAlmacen(int mov, int cant,int cod_alm,int cod_prod)
         {
             var command = CreateCommand("ActualizarStockDetalleAlmacen");
-            AddParameterso_Stock(mov,cant,cod_alm,cod_prod,command);
+            AddParameters_Stock(mov,cant,cod_alm,cod_prod,command);
         }
-        private void AddParameterso_Stock(int mov,int cant,int cod_alm, int cod_prod,SqlCommand command)
+        private void AddParameters_Stock(int mov,int cant,int cod_alm, int cod_prod,SqlCommand command)
         {
             AddInParameter(command,"movimiento",mov);
             AddInParameter(command, "cantidad", cant);

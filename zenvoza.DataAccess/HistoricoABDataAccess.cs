@@ -51,10 +51,10 @@ namespace zenvoza.DataAccess
         /// <summary>
         /// Reads by column position. Columns 1 to 10 must be non-null.
         /// </summary>
-        private List<HistoricoAB> SelectObjectFactory(SqlCommand comand)
+        private List<HistoricoAB> SelectObjectFactory(SqlCommand command)
         {
             var listHistorico = new List<HistoricoAB>();
-            using (var dr = ExecuteReader(comand))
+            using (var dr = ExecuteReader(command))
             {
                 while (dr.Read())
                 {

@@ -52,10 +52,10 @@ namespace zenvoza.DataAccess
        /// <summary>
        /// Reads by column position. Every read column must be non-null.
        /// </summary>
-       private List<Historico> SelectObjectFactory(SqlCommand comand)
+       private List<Historico> SelectObjectFactory(SqlCommand command)
        {
            var listHistorico = new List<Historico>();
-           using (var dr = ExecuteReader(comand))
+           using (var dr = ExecuteReader(command))
            {
                while (dr.Read())
                {

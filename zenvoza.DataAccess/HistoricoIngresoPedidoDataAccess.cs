@@ -36,10 +36,10 @@ namespace zenvoza.DataAccess
             var command = CreateSelectCommand("GetAllFromHistoricoDetallePedido");
             return SelectObjectFactory(command);
         }
-        private List<Historico_IngPedido> SelectObjectFactory(SqlCommand comand)
+        private List<Historico_IngPedido> SelectObjectFactory(SqlCommand command)
         {
             List<Historico_IngPedido> historicos= new List<Historico_IngPedido>();
-            using (var dr = ExecuteReader(comand))
+            using (var dr = ExecuteReader(command))
             {
                 while (dr.Read())
                 {

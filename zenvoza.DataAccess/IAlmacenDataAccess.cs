@@ -9,7 +9,7 @@ namespace zenvoza.DataAccess
     public interface IAlmacenDataAccess
     {
         //Buscar un almacen por ubicacion
-        List<Almacen> GetFromCategoriaByUbic(string criterio);
+        List<Almacen> GetFromAlmacenByUbic(string criterio);
         //Obtener Todos 
         List<Almacen> GetAllFromAlmacen();
         //Get all por Codigo

@@ -12,7 +12,7 @@ namespace zenvoza.DataAccess
         /// <summary>
         /// Bulk overload that attaches every line to the order id given.
         /// </summary>
-        void RegistrarDetalle(List<DetallePedido> detalles, int pedido1Id);
+        void RegistrarDetalle(List<DetallePedido> detalles, int pedidoId);
         List<DetallePedido> RetornarProductos(int cod_pedido);
     }
 }

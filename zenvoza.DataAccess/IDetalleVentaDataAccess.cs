@@ -9,7 +9,7 @@ namespace zenvoza.DataAccess
     public interface IDetalleVentaDataAccess
     {
         void RegistrarDetalle(DetalleVenta detalle);
-        void RegistrarDetalle(List<DetalleVenta> detalles,int pedidoId);
+        void RegistrarDetalle(List<DetalleVenta> detalles,int ventaId);
         //Obtener el detalle de venta por id de venta
         List<DetalleVenta> GetFromDetalleByCodigoVenta(int codVenta);
 

@@ -17,7 +17,7 @@ namespace zenvoza.DataAccess
         {
             // The detail writer is given this instance, so the lines go through this object's
             // connection and this order's context.
-            IDetallePedidoDataAccess _detallePedidoDataAccess = new DetallePedidoDataAccess(this);
+            IDetallePedidoDataAccess detallePedidoDataAccess = new DetallePedidoDataAccess(this);
             SqlCommand command = CreateCommand("RegistrarPedido");
             SqlParameter param=command.CreateParameter();
             param.ParameterName = "Cod_Pedido";
@@ -39,7 +39,7 @@ namespace zenvoza.DataAccess
             pedido.Id = int.Parse(param.Value.ToString());
             // Header and detail run as separate commands with no shared transaction, so a failure
             // here leaves the header saved.
-            _detallePedidoDataAccess.RegistrarDetalle(pedido.Detalle, pedido.Id);
+            detallePedidoDataAccess.RegistrarDetalle(pedido.Detalle, pedido.Id);
         }
 
         public void ActualizarStock(int id_producto,int cantidad)

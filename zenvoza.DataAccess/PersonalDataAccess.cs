@@ -14,18 +14,18 @@ namespace zenvoza.DataAccess
 
         public List<Personal> GetAllFromPersonal()
         {
-            SqlCommand comand = CreateSelectCommand("GetAllFromPersonal");
-            return SelectObjectFactory(comand);
+            SqlCommand command = CreateSelectCommand("GetAllFromPersonal");
+            return SelectObjectFactory(command);
         }
 
         /// <summary>
         /// Columns are read by position and not in field order: paternal surname is 4, maternal 3,
         /// phone 5, address 6. All eight must be non-null.
         /// </summary>
-        public List<Personal> SelectObjectFactory(SqlCommand comand)
+        public List<Personal> SelectObjectFactory(SqlCommand command)
         {
             var listPersonal = new List<Entities.Personal>();
-            using (var dr = ExecuteReader(comand))
+            using (var dr = ExecuteReader(command))
             {
                 while (dr.Read())
                 {
@@ -51,33 +51,33 @@ namespace zenvoza.DataAccess
         /// </summary>
         public List<Personal> GetFromPersonalByDescripcion(string criterio)
         {
-            SqlCommand comand = CreateSelectCommand("GetFromPersonalByDni");
-            comand.Parameters.AddWithValue("@DNI", criterio);
-            return SelectObjectFactory(comand);
+            SqlCommand command = CreateSelectCommand("GetFromPersonalByDni");
+            command.Parameters.AddWithValue("@DNI", criterio);
+            return SelectObjectFactory(command);
         }
 
         public void RegistrarPersonal(Personal personal)
         {
-            SqlCommand comand = CreateCommand("RegistrarPersonal");           
-            AddParameters(personal, comand);
+            SqlCommand command = CreateCommand("RegistrarPersonal");           
+            AddParameters(personal, command);
         }
 
         /// <summary>
         /// Binds all fields and executes in the same step.
         /// </summary>
-        private void AddParameters(Entities.Personal personal, SqlCommand comand)
+        private void AddParameters(Entities.Personal personal, SqlCommand command)
         {
-            AddInParameter(comand, "@Cod_Personal",personal.Cod_Personal);
-            AddInParameter(comand, "@DNI",personal.dni);
+            AddInParameter(command, "@Cod_Personal",personal.Cod_Personal);
+            AddInParameter(command, "@DNI",personal.dni);
             // The full-name parameter is the first name, paternal surname and maternal surname
             // joined by single spaces, e.g. "Ana" + "Ruiz" + "Paz" gives "Ana Ruiz Paz".
-            AddInParameter(comand, "@Nombre",personal.nombre+' '+personal.ap_pat_per+' '+personal.ap_mat_per);
-            AddInParameter(comand, "@AP_Materno", personal.ap_mat_per);
-            AddInParameter(comand, "@AP_Paterno", personal.ap_pat_per);
-            AddInParameter(comand, "@Telefono", personal.telefono);
-            AddInParameter(comand, "@Direccion", personal.direccion);
-            AddInParameter(comand, "@Cargo",personal.cargo);
-            base.ExecuteCommand(comand);
+            AddInParameter(command, "@Nombre",personal.nombre+' '+personal.ap_pat_per+' '+personal.ap_mat_per);
+            AddInParameter(command, "@AP_Materno", personal.ap_mat_per);
+            AddInParameter(command, "@AP_Paterno", personal.ap_pat_per);
+            AddInParameter(command, "@Telefono", personal.telefono);
+            AddInParameter(command, "@Direccion", personal.direccion);
+            AddInParameter(command, "@Cargo",personal.cargo);
+            base.ExecuteCommand(command);
         }
 
         public void EliminarPersonal(Personal personal)

@@ -62,13 +62,13 @@ namespace zenvoza.DataAccess
         public void RegistrarProducto(Producto producto)
         {
             SqlCommand command = CreateCommand("RegistarProducto");
-            AddParameterso(producto, command);
+            AddParameters(producto, command);
         }
 
         /// <summary>
         /// Binds every product field and runs the insert in the same step.
         /// </summary>
-        private void AddParameterso(Producto producto, SqlCommand command)
+        private void AddParameters(Producto producto, SqlCommand command)
         {
             AddInParameter(command, "Id_Producto", producto.Id_Producto);
             AddInParameter(command, "Cod_Producto", producto.Cod_Producto);

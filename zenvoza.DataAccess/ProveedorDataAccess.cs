@@ -44,9 +44,9 @@ namespace zenvoza.DataAccess
         public void RegistarProveedor(Proveedor proveedor)
         {
             var command = CreateCommand("RegistarProveedor");
-            AddParametersp(proveedor, command);
+            AddParameters(proveedor, command);
         }
-        private void AddParametersp(Proveedor proveedor, SqlCommand command)
+        private void AddParameters(Proveedor proveedor, SqlCommand command)
         {
             AddInParameter(command, "codigoProveedor", proveedor.codigo_Proveedor);
             AddInParameter(command, "razon_social", proveedor.razon_social);

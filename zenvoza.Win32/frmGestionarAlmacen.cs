@@ -82,7 +82,7 @@ namespace zenvoza.Win32
             if (int.TryParse(texto, out codigo))
                 Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetAllFromAlmacenByCodigo(codigo)));
             else
-                Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetFromCategoriaByUbic(texto)));
+                Avisos.Ejecutar(() => MostrarAlmacenes(new AlmacenBL().GetFromAlmacenByUbic(texto)));
         }
 
         private void dgvAlmacenes_SelectionChanged(object sender, EventArgs e)

@@ -24,7 +24,7 @@ namespace zenvoza.Win32
         {
             Avisos.Ejecutar(() =>
             {
-                dgvProveedores.DataSource = criterio == null ? new ProveedorBL().GetAllFromProveedor() : new ProveedorBL().GetFromProveedorByDescripcion(criterio);
+                dgvProveedores.DataSource = criterio == null ? new ProveedorBL().GetAllFromProveedor() : new ProveedorBL().GetFromProveedorByNombre(criterio);
                 dgvProveedores.Columns["id_Proveedor"].Visible = false;
             });
         }

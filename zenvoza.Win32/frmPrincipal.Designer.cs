@@ -60,7 +60,7 @@ namespace zenvoza.Win32
             this.ventasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gestionarVentaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reporteHistoricoDeVentaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.pedidosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gestionarpedidotoolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.reportePedidoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.inicioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -83,7 +83,7 @@ namespace zenvoza.Win32
             this.proveedorToolStripMenuItem,
             this.productoToolStripMenuItem1,
             this.ventasToolStripMenuItem,
-            this.toolStripMenuItem1});
+            this.pedidosToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(769, 28);
@@ -362,16 +362,16 @@ namespace zenvoza.Win32
             this.reporteHistoricoDeVentaToolStripMenuItem.Text = "Reporte de Venta";
             this.reporteHistoricoDeVentaToolStripMenuItem.Click += new System.EventHandler(this.reporteHistoricoDeVentaToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // pedidosToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pedidosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.gestionarpedidotoolStripMenuItem2,
             this.reportePedidoToolStripMenuItem});
-            this.toolStripMenuItem1.Font = new System.Drawing.Font("Segoe UI", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular | System.Drawing.FontStyle.Bold))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.toolStripMenuItem1.Image = global::zenvoza.Win32.Properties.Resources.venta;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(92, 24);
-            this.toolStripMenuItem1.Text = "Pedidos";
+            this.pedidosToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 11.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular | System.Drawing.FontStyle.Bold))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pedidosToolStripMenuItem.Image = global::zenvoza.Win32.Properties.Resources.venta;
+            this.pedidosToolStripMenuItem.Name = "pedidosToolStripMenuItem";
+            this.pedidosToolStripMenuItem.Size = new System.Drawing.Size(92, 24);
+            this.pedidosToolStripMenuItem.Text = "Pedidos";
             // 
             // gestionarpedidotoolStripMenuItem2
             // 
@@ -491,7 +491,7 @@ namespace zenvoza.Win32
         private System.Windows.Forms.ToolStripMenuItem ventasToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gestionarVentaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gestionarCategoriaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem pedidosToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gestionarpedidotoolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem gestionarAlmacenesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ingresoDeProductosToolStripMenuItem;

@@ -171,7 +171,7 @@ namespace zenvoza.Win32
                 personalToolStripMenuItem.Visible = false;
                 proveedorToolStripMenuItem.Visible = false;
                 productoToolStripMenuItem1.Visible = false;
-                toolStripMenuItem1.Visible = false;
+                pedidosToolStripMenuItem.Visible = false;
             
             }else if (UsuarioActual.ElementAt(0).Cargo.Trim() == "Almacenero" || UsuarioActual.ElementAt(0).Cargo.Trim() == "Despachador")
             {

@@ -27,7 +27,7 @@ namespace zenvoza.Tests
         {
             var ubicacion = "Alm " + Clave();
             new AlmacenBL().RegistrarAlmacen(new Almacen { Ubicacion = ubicacion, Descripcion = "Prueba" });
-            return new AlmacenBL().GetFromCategoriaByUbic(ubicacion).Single();
+            return new AlmacenBL().GetFromAlmacenByUbic(ubicacion).Single();
         }
 
         /// <summary>Un producto nuevo con su stock puesto en el almacén.</summary>

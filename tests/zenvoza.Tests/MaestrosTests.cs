@@ -44,11 +44,11 @@ namespace zenvoza.Tests
             var bl = new ProveedorBL();
             var clave = Datos.Clave();
             bl.RegistrarProveedor(new Proveedor { razon_social = "Ferro " + clave, RUC = clave, telefono = "888", Descripcion = "Pernos" });
-            var proveedor = bl.GetFromProveedorByDescripcion(clave).Single();
+            var proveedor = bl.GetFromProveedorByNombre(clave).Single();
             Assert.Equal(new[] { "Ferro " + clave, clave, "888", "Pernos" }, new[] { proveedor.razon_social, proveedor.RUC, proveedor.telefono, proveedor.Descripcion });
             Assert.Contains(bl.GetAllFromProveedor(), p => p.RUC == clave);
             bl.EliminarProveedor(proveedor);
-            Assert.Empty(bl.GetFromProveedorByDescripcion(clave));
+            Assert.Empty(bl.GetFromProveedorByNombre(clave));
         }
 
         [Fact]

@@ -91,7 +91,7 @@ namespace zenvoza.Win32.Tests
                 Assert.Equal("20" + s, Assert.Single(Filas<Proveedor>(f, "dgvProveedores")).RUC);
                 Assert.False(Dialogos.Control<DataGridView>(f, "dgvProveedores").Columns["id_Proveedor"].Visible);
                 Assert.Equal(new[] { "¿Desea eliminar el proveedor seleccionado?" }, Pulsar(f, "btnEliminar"));
-                Assert.Empty(new ProveedorBL().GetFromProveedorByDescripcion("Prov" + s));
+                Assert.Empty(new ProveedorBL().GetFromProveedorByNombre("Prov" + s));
             }
         }
 
