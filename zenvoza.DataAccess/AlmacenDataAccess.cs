@@ -40,11 +40,11 @@ namespace zenvoza.DataAccess
             {
                 while (reader.Read())
                 {
-                    Almacen Almacen = new Almacen();
-                    Almacen.ID_Almacen = reader.GetInt32(0);
-                    Almacen.Ubicacion = reader.GetString(1);
-                    Almacen.Descripcion = reader.GetString(2);
-                    lstAlmacen.Add(Almacen);
+                    Almacen almacen = new Almacen();
+                    almacen.ID_Almacen = reader.GetInt32(0);
+                    almacen.Ubicacion = reader.GetString(1);
+                    almacen.Descripcion = reader.GetString(2);
+                    lstAlmacen.Add(almacen);
                 }
             }
 

@@ -10,12 +10,8 @@ namespace zenvoza.DataAccess
     {
         public List<Categoria> GetAllFromCategoria()
         {
-
-            {
-
-                var commando = CreateSelectCommand("GetAllFromCategoria");
-                return SelectObjectFactory(commando);
-            }
+            var commando = CreateSelectCommand("GetAllFromCategoria");
+            return SelectObjectFactory(commando);
         }
 
         private List<Categoria> SelectObjectFactory(SqlCommand commando)

@@ -10,10 +10,8 @@ namespace zenvoza.DataAccess
     {
         public List<Cliente> GetAllFromCliente()
         {
-            {
-                var commando = CreateSelectCommand("GetAllFromCliente");
-                return SelectObjectFactory(commando);
-            }
+            var commando = CreateSelectCommand("GetAllFromCliente");
+            return SelectObjectFactory(commando);
         }
 
         private List<Cliente> SelectObjectFactory(SqlCommand commando)

@@ -22,15 +22,14 @@ namespace zenvoza.DataAccess
 
                 while (dr.Read())
                 {
-                    var o = new DetalleAlmacen();
-                    o.Cod_Prod=dr.GetInt32(0);
-                    o.Cod_Alm=dr.GetInt32(1);
-                    o.Nombre_Prod=dr.GetString(5);
-                    o.Ubic_Alm=dr.GetString(6);
-                    o.Stock_T=dr.GetInt32(4);
-                    o.Stock_B = dr.GetInt32(2);
-                    o.Stock_M = dr.GetInt32(3);
-                    var detalle = o;
+                    var detalle = new DetalleAlmacen();
+                    detalle.Cod_Prod=dr.GetInt32(0);
+                    detalle.Cod_Alm=dr.GetInt32(1);
+                    detalle.Nombre_Prod=dr.GetString(5);
+                    detalle.Ubic_Alm=dr.GetString(6);
+                    detalle.Stock_T=dr.GetInt32(4);
+                    detalle.Stock_B = dr.GetInt32(2);
+                    detalle.Stock_M = dr.GetInt32(3);
                     detalles.Add(detalle);
                 }
             }
@@ -49,7 +48,7 @@ namespace zenvoza.DataAccess
             AddInParameter(command, "Cod_Almacen", detalle.Cod_Alm);
             AddInParameter(command, "Stock_B", detalle.Stock_B);
             AddInParameter(command, "Stock_M", detalle.Stock_M);
-            AddInParameter(command, "Stock_T", detalle.Stock_B+(detalle.Stock_M));
+            AddInParameter(command, "Stock_T", detalle.Stock_B+detalle.Stock_M);
             AddInParameter(command, "Ubic_Alm", detalle.Ubic_Alm);
 
             ExecuteCommand(command);

@@ -78,7 +78,7 @@ namespace zenvoza.DataAccess
                     {
                         ProductoId = dr.GetInt32(0),
                         VentaId = dr.GetInt32(1),
-                        Cantidad = (decimal)dr.GetInt32(2),
+                        Cantidad = dr.GetInt32(2),
                         Precio = dr.GetDecimal(4),
                         Monto = dr.GetDecimal(3),
                         ProductName=dr.GetString(5)

@@ -37,7 +37,7 @@ namespace zenvoza.DataAccess
            AddInParameter(command, "Ubic_Destino", historico.Ubic_Destino);
            AddInParameter(command, "Fecha", historico.Fecha);
            AddInParameter(command, "Motivo", historico.Motivo);
-           AddInParameter(command, "ID_Prod", historico.ID_Prod); ;
+           AddInParameter(command, "ID_Prod", historico.ID_Prod);
            AddInParameter(command, "Cod_Prod", historico.Cod_Prod);
            AddInParameter(command, "Cantidad", historico.Cantidad);
            AddInParameter(command, "nomb_pers", historico.Nombre_Usuario);

@@ -36,8 +36,7 @@ namespace zenvoza.DataAccess
             // the reader before this instance can open again; with no reader, it is closed here.
             try
             {
-                var dr=command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-                return dr;
+                return command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
             }
             catch
             {
